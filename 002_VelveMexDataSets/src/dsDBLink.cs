@@ -1,0 +1,9 @@
+namespace VelveMex.DataSets
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    class dsDBLink
+    {
+    }
+}
