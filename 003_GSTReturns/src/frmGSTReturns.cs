@@ -22,7 +22,7 @@ namespace GSTReturns
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            SystemClass.BrironexProgressBarForm frmProgressBar = new SystemClass.BrironexProgressBarForm();
+            SystemClass.SwilProgressBarForm frmProgressBar = new SystemClass.SwilProgressBarForm();
             frmProgressBar.Text = "Uploading Data..";
             frmProgressBar.lblName.Text = "Uploading Data. Please Wait.......";
             frmProgressBar.Show();
