@@ -1,5 +1,3 @@
-using VelveMex.DataControllers;
-using BrironexTrackerWin.DataControls;
 using System;
 using System.Data;
 using System.Diagnostics;

@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using Brironex.DotNetFramework;
-using Brironex.DotNetFramework.Framework;
 
 namespace VelveMex.DataSets
 {

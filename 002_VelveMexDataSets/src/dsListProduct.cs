@@ -1,5 +1,4 @@
 using System;
-using Brironex.DotNetFramework.Framework;
 
 namespace VelveMex.DataSets
 {

@@ -1,4 +1,3 @@
-using Brironex.DotNetFramework.Framework;
 using System.Diagnostics;
 
 namespace VelveMex.DataSets

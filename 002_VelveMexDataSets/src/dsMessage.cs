@@ -1,5 +1,3 @@
-using Brironex.DotNetFramework;
-using Brironex.DotNetFramework.Framework;
 using System.Diagnostics;
 
 namespace VelveMex.DataSets

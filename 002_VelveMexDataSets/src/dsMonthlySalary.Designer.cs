@@ -4,6 +4,7 @@ namespace VelveMex.DataSets
 {
     public class dsMonthlySalary : dsPurchase
     {
+        protected dtSalaryHeadTrn dtSalaryHeadTrn;
         protected dtEmpAdvanceDtl dtEmpAdvanceDtl;
 
         public dtSalaryHeadTrn SalaryHeadTrn

@@ -1,4 +1,3 @@
-using VelveMex.BrironexEntityCore;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,3 @@
-using VelveMex.BrironexEntityCore;
 using System;
 using System.Data;
 using System.Diagnostics;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Diagnostics;
-using VelveMex.Controls;
 using VelveMex.DataSets;
 namespace VelveMex.DataSets {
     /// <summary>

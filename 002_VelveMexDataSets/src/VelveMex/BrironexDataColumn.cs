@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ComponentModel;
 
-namespace VelveMex
+namespace VelveMex.DataSets
 {
     /// <summary>
     /// Column type created by BrironexDataTable.AddDataColumn. Every constructor first creates the

@@ -1,4 +1,4 @@
-namespace VelveMex {
+namespace VelveMex.DataSets {
     
     
     

@@ -8,7 +8,7 @@ using System.Xml.Schema;
 using System.IO;
 using System.ComponentModel.Design;
 
-namespace VelveMex {
+namespace VelveMex.DataSets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace VelveMex
+namespace VelveMex.DataSets
 {
     /// <summary>
     /// Base for typed tables. Subclasses override InitClass to add columns, InitVars to cache them
