@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.IO;
+using VelveMex.DataSets;
+using Xunit;
+
+namespace Tests.VelveMex
+{
+    public class TypedDataSetTests
+    {
+        private static drCountry AddCountry(dtCountry table, long id, string country)
+        {
+            drCountry row = table.GetNewRow();
+            row.PKID = id;
+            row.Country = country;
+            table.AddRow(row);
+            return row;
+        }
+
+        [Fact]
+        public void Job_TypedSetRowsFoundRemovedAndReadBackFromXml()
+        {
+            dsCountry ds = new dsCountry();
+            AddCountry(ds.Country_Mas, 1, "India").Capital = "New Delhi";
+            AddCountry(ds.Country_Mas, 2, "Nepal");
+            ds.Country_Mas.RemoveRow(ds.Country_Mas.Find(2L));
+            string file = Path.GetTempFileName();
+            try
+            {
+                ds.WriteXml(file);
+                dsCountry back = new dsCountry();
+                back.ReadXml(file);
+                Assert.Equal(1, back.Country_Mas.Count);
+                drCountry india = back.Country_Mas.Find(1L);
+                Assert.Equal("India", india.Country);
+                Assert.Equal("New Delhi", india.Capital);
+                Assert.Null(back.Country_Mas.Find(2L));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void PrimaryKeys_FindByKeyAndRejectDuplicatesUnlessTheSetTurnsConstraintsOff()
+        {
+            dtCountry alone = new dtCountry();
+            AddCountry(alone, 7, "Peru");
+            Assert.Equal("Peru", alone.Find(7L).Country);
+            Assert.Null(alone.Find(8L));
+            Assert.Throws<ConstraintException>(() => AddCountry(alone, 7, "Chile"));
+
+            dsCountry ds = new dsCountry();
+            AddCountry(ds.Country_Mas, 7, "Peru");
+            AddCountry(ds.Country_Mas, 7, "Chile");
+            Assert.Equal(2, ds.Country_Mas.Count);
+
+            // dtTaxDetail is keyed on nine columns: Find takes all nine values, in key order.
+            dtTaxDetail tax = new dtTaxDetail();
+            drTaxDetail row = tax.GetNewRow();
+            object[] key = { 5L, 'E', 11L, 12L, 13L, 14L, 15L, 16L, 17L };
+            for (int i = 0; i < key.Length; i++) row[tax.PrimaryKey[i]] = key[i];
+            tax.AddRow(row);
+            Assert.Same(row, tax.Find(key));
+            Assert.Throws<ArgumentException>(() => tax.Find(5L));
+        }
+
+        [Fact]
+        public void ColumnDefaults_FillNewRowsOnlyWhereTheTableGivesOne()
+        {
+            drChequeBook cheque = new dtChequeBook().GetNewRow();
+            Assert.Equal(0L, cheque["FKSeriesID"]);
+            Assert.Equal("", cheque["TranName"]);
+            Assert.Equal(DBNull.Value, cheque["ChequeAmount"]);
+
+            drTaxDetail tax = new dtTaxDetail().GetNewRow();
+            Assert.Equal(0m, tax["InvPostingAmt"]);
+            Assert.Equal(DBNull.Value, tax["PostingAmt"]);
+
+            dsCommon.DetailDataTable detail = new dsCommon.DetailDataTable();
+            Assert.Equal(1L, detail.NewDetailRow()["FKLotID"]);
+        }
+
+        [Fact]
+        public void Getters_FallBackForEmptyCells()
+        {
+            drChequeBook cheque = new dtChequeBook().GetNewRow();
+            Assert.Equal("", cheque.ChequeNo);
+            Assert.Equal(0L, cheque.FKBankID);
+            Assert.Equal(0, cheque.PRINT_COUNT);
+            Assert.False(cheque.Cancelled);
+            Assert.InRange(cheque.ChequeReceiveDate, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+            cheque.Cancelled = true;
+            Assert.True(cheque.Cancelled);
+        }
+
+        [Fact]
+        public void Clone_KeepsTypedColumnsKeyAndRows()
+        {
+            dtCountry table = new dtCountry();
+            dtCountry copy = (dtCountry)table.Clone();
+            Assert.Same(copy.Columns["PKID"], copy.PKIDColumn);
+            Assert.Same(copy.PKIDColumn, copy.PrimaryKey[0]);
+            Assert.Equal("Country", copy.CountryColumn.Caption);
+            AddCountry(copy, 3, "Bhutan");
+            Assert.Equal("Bhutan", copy.Find(3L).Country);
+            Assert.Equal(0, table.Count);
+
+            dsCountry ds = new dsCountry();
+            dsCountry dsCopy = (dsCountry)ds.Clone();
+            Assert.Same(dsCopy.Tables["Country_Mas"], dsCopy.Country_Mas);
+            Assert.IsType<drCountry>(dsCopy.Country_Mas.GetNewRow());
+        }
+    }
+}
