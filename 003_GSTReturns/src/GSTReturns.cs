@@ -16,12 +16,12 @@ namespace GSTReturns
     /// SystemClass.GlobalConnection.GlobalConnectionString opens, sends them to the GST portal and
     /// writes the GSTR-1 files. TRANTYPE is SI sales invoice, SR sales credit note, PI purchase
     /// invoice, PR purchase credit note. An empty Code takes the documents of every code.
-    /// The portal addresses are the appSettings GSTPortalK and GSTPortalRalvoTia.
     /// </summary>
     public class GSTReturns
     {
-        private const string PortalK = "GSTPortalK";
-        private const string PortalRalvoTia = "GSTPortalRalvoTia";
+        /// <summary>The portal addresses, from the appSettings of the program's App.config.</summary>
+        public static string PortalK = ConfigurationManager.AppSettings["GSTPortalK"];
+        public static string PortalRalvoTia = ConfigurationManager.AppSettings["GSTPortalRalvoTia"];
 
         // The last flag of the K methods (IsFox) says the documents come from the Fox data folder,
         // which is the only source here; the callers always pass true.
@@ -258,10 +258,9 @@ namespace GSTReturns
         /// </summary>
         private string Send(string Portal, string Section, Dictionary<string, object> data, string Uname, string Pword)
         {
-            string url = ConfigurationManager.AppSettings[Portal];
-            if (string.IsNullOrEmpty(url))
+            if (string.IsNullOrEmpty(Portal))
             {
-                return "The portal address " + Portal + " is not set in the configuration.";
+                return "The portal address is not set in the configuration.";
             }
             using (WebClient client = new WebClient())
             {
@@ -270,7 +269,7 @@ namespace GSTReturns
                 client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(Uname + ":" + Pword));
                 try
                 {
-                    client.UploadString(url.TrimEnd('/') + "/" + Section, new JavaScriptSerializer().Serialize(data));
+                    client.UploadString(Portal.TrimEnd('/') + "/" + Section, new JavaScriptSerializer().Serialize(data));
                     return "";
                 }
                 catch (WebException ex)
