@@ -30,12 +30,9 @@ namespace AnalysisHost
                 values[i] = Convert.ChangeType(args[i + 1], parameters[i].ParameterType, CultureInfo.InvariantCulture);
             method.Invoke(report, values);
 
-            // With ShowDialog false the call returns at once: keep the forms running until they close.
-            if (Application.OpenForms.Count > 0)
-            {
-                Application.Idle += (s, e) => { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
-                Application.Run();
-            }
+            // With ShowDialog false the call returns at once: run the forms it opened until they close.
+            while (Application.OpenForms.Count > 0)
+                Application.Run(Application.OpenForms[0]);
         }
     }
 }

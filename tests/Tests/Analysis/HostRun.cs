@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.Support;
+
+namespace Tests.Analysis
+{
+    /// <summary>
+    /// Runs the example host (AnalysisHost.Program.Main, as its user starts it) and hands each form of
+    /// the Analysis part to a driver once, on the first idle after it shows. Dialogs of other kinds
+    /// (the folder browser, which can't be clicked here) are closed; their SelectedPath is set by the
+    /// driver beforehand. Message boxes are closed by ProgramRunner, which returns their texts.
+    /// </summary>
+    internal static class HostRun
+    {
+        public static List<string> Run(Action<Form> driver, params string[] args)
+        {
+            Assembly analysis = typeof(global::Analysis.ShowReport).Assembly;
+            HashSet<Form> seen = new HashSet<Form>();
+            return ProgramRunner.RunClosingMessageBoxes(() =>
+            {
+                EventHandler idle = (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Visible || f.GetType().Name == "MessageBoxForm")
+                            continue;
+                        if (f.GetType().Assembly != analysis)
+                            f.Close();
+                        else if (seen.Add(f))
+                            driver(f);
+                        else
+                            continue;
+                        return;
+                    }
+                };
+                Application.Idle += idle;
+                try { AnalysisHost.Program.Main(args); }
+                finally { Application.Idle -= idle; }
+            });
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Click(object form, string button)
+        {
+            Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>A data folder made as the README says: schema.sql, then the sample rows if asked.</summary>
+        public static string NewDataFolder(bool sample)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "a004-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string part = RepoFile("004_MISView");
+            File.WriteAllBytes(Path.Combine(dir, OleDbConnection.DataFileName), new byte[0]);
+            Exec(dir, File.ReadAllText(Path.Combine(part, "schema.sql")));
+            if (sample)
+            {
+                Exec(dir, File.ReadAllText(Path.Combine(part, "sample", "sample.sql")));
+                foreach (string xml in Directory.GetFiles(Path.Combine(part, "sample"), "*.xml"))
+                    File.Copy(xml, Path.Combine(dir, Path.GetFileName(xml)));
+            }
+            return dir;
+        }
+
+        public static void Exec(string dir, string sql)
+        {
+            using (OleDbConnection con = new OleDbConnection("Data Source=" + dir))
+            {
+                con.Open();
+                foreach (string statement in sql.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                    if (statement.Split('\n').Any(l => l.Trim() != "" && !l.TrimStart().StartsWith("--")))
+                        new OleDbCommand(statement, con).ExecuteNonQuery();
+            }
+        }
+
+        public static DataTable Query(string dir, string sql)
+        {
+            DataTable dt = new DataTable();
+            new OleDbDataAdapter(sql, new OleDbConnection("Data Source=" + dir)).Fill(dt);
+            return dt;
+        }
+
+        private static string RepoFile(string name)
+        {
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+                if (Directory.Exists(Path.Combine(d.FullName, name)))
+                    return Path.Combine(d.FullName, name);
+            throw new DirectoryNotFoundException(name);
+        }
+    }
+}
