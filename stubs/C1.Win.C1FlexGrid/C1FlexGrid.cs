@@ -1,11 +1,11 @@
 // Stands in for the ComponentOne FlexGrid control (C1.Win.C1FlexGrid.C1FlexGrid), which is not
 // served here: a DataGridView with only the member its callers use, SaveExcel, which writes the
-// grid's column headers (with FileFlags.IncludeFixedCells) and its rows to the file as
-// tab-separated text, each cell as shown on screen (FileFlags.AsDisplayed) or as its raw value.
+// grid's column headers (with FileFlags.IncludeFixedCells) and its rows into an Excel workbook
+// (through the ClosedXML package), each cell as shown on screen (FileFlags.AsDisplayed) or as its
+// raw value.
 using System;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 
 namespace C1.Win.C1FlexGrid
 {
@@ -27,27 +27,29 @@ namespace C1.Win.C1FlexGrid
 
         public void SaveExcel(string fileName, FileFlags flags)
         {
-            StringBuilder text = new StringBuilder();
-            if ((flags & FileFlags.IncludeFixedCells) != 0)
+            using (XLWorkbook book = new XLWorkbook())
             {
-                string[] header = new string[Columns.Count];
-                foreach (DataGridViewColumn column in Columns)
-                    header[column.Index] = column.HeaderText;
-                text.AppendLine(string.Join("\t", header));
-            }
-            foreach (DataGridViewRow row in Rows)
-            {
-                if (row.IsNewRow)
-                    continue;
-                string[] cells = new string[Columns.Count];
-                foreach (DataGridViewCell cell in row.Cells)
+                IXLWorksheet sheet = book.Worksheets.Add("Sheet1");
+                int line = 1;
+                if ((flags & FileFlags.IncludeFixedCells) != 0)
                 {
-                    object value = (flags & FileFlags.AsDisplayed) != 0 ? cell.FormattedValue : cell.Value;
-                    cells[cell.ColumnIndex] = Convert.ToString(value);
+                    foreach (DataGridViewColumn column in Columns)
+                        sheet.Cell(line, column.Index + 1).Value = column.HeaderText;
+                    line++;
                 }
-                text.AppendLine(string.Join("\t", cells));
+                foreach (DataGridViewRow row in Rows)
+                {
+                    if (row.IsNewRow)
+                        continue;
+                    foreach (DataGridViewCell cell in row.Cells)
+                    {
+                        object value = (flags & FileFlags.AsDisplayed) != 0 ? cell.FormattedValue : cell.Value;
+                        sheet.Cell(line, cell.ColumnIndex + 1).Value = Convert.ToString(value);
+                    }
+                    line++;
+                }
+                book.SaveAs(fileName);
             }
-            File.WriteAllText(fileName, text.ToString());
         }
     }
 }
