@@ -175,7 +175,7 @@ namespace GSTReturns
                         doc["party"] = dr["PARTY"].ToString();
                         doc["gstin"] = dr["GSTIN"].ToString();
                         doc["pos"] = dr["POS"].ToString();
-                        doc["revcharge"] = dr["REVCHARGE"] != DBNull.Value && (bool)dr["REVCHARGE"];
+                        doc["revcharge"] = Flag(dr["REVCHARGE"]);
                         if (TranType == "SR" || TranType == "PR")
                         {
                             doc["refdocno"] = dr["REFDOCNO"].ToString();
@@ -321,7 +321,7 @@ namespace GSTReturns
             foreach (DataRow dr in rows)
             {
                 dt.Rows.Add(dr["GSTIN"], dr["PARTY"], dr["DOCNO"], dr["DOCDATE"], dr["REFDOCNO"], dr["REFDATE"],
-                    Amount(dr["DOCVALUE"]), dr["POS"], dr["REVCHARGE"] != DBNull.Value && (bool)dr["REVCHARGE"] ? "Y" : "N",
+                    Amount(dr["DOCVALUE"]), dr["POS"], Flag(dr["REVCHARGE"]) ? "Y" : "N",
                     Amount(dr["RATE"]), Amount(dr["TAXABLE"]), Amount(dr["IGST"]), Amount(dr["CGST"]), Amount(dr["SGST"]), Amount(dr["CESS"]));
             }
             return dt;
@@ -330,6 +330,11 @@ namespace GSTReturns
         private static decimal Amount(object value)
         {
             return value == DBNull.Value ? 0 : Convert.ToDecimal(value);
+        }
+
+        private static bool Flag(object value)
+        {
+            return value != DBNull.Value && (bool)value;
         }
 
         private static string DateText(object value)

@@ -55,20 +55,17 @@ namespace Tests.Analysis
             Field<Button>(form, button).PerformClick();
         }
 
-        /// <summary>A data folder made as the README says: schema.sql, then the sample rows if asked.</summary>
+        /// <summary>A data folder made as the README says: schema.sql, then the sample rows and print formats if asked.</summary>
         public static string NewDataFolder(bool sample)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "a004-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string part = RepoFile("004_MISView");
-            File.WriteAllBytes(Path.Combine(dir, OleDbConnection.DataFileName), new byte[0]);
-            Exec(dir, File.ReadAllText(Path.Combine(part, "schema.sql")));
+            string part = TestData.RepoFile("004_MISView");
+            string sql = File.ReadAllText(Path.Combine(part, "schema.sql"));
             if (sample)
-            {
-                Exec(dir, File.ReadAllText(Path.Combine(part, "sample", "sample.sql")));
+                sql += File.ReadAllText(Path.Combine(part, "sample", "sample.sql"));
+            string dir = TestData.FoxFolder("a004", sql);
+            if (sample)
                 foreach (string xml in Directory.GetFiles(Path.Combine(part, "sample"), "*.xml"))
                     File.Copy(xml, Path.Combine(dir, Path.GetFileName(xml)));
-            }
             return dir;
         }
 
@@ -77,9 +74,7 @@ namespace Tests.Analysis
             using (OleDbConnection con = new OleDbConnection("Data Source=" + dir))
             {
                 con.Open();
-                foreach (string statement in sql.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
-                    if (statement.Split('\n').Any(l => l.Trim() != "" && !l.TrimStart().StartsWith("--")))
-                        new OleDbCommand(statement, con).ExecuteNonQuery();
+                new OleDbCommand(sql, con).ExecuteNonQuery();
             }
         }
 
@@ -88,14 +83,6 @@ namespace Tests.Analysis
             DataTable dt = new DataTable();
             new OleDbDataAdapter(sql, new OleDbConnection("Data Source=" + dir)).Fill(dt);
             return dt;
-        }
-
-        private static string RepoFile(string name)
-        {
-            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
-                if (Directory.Exists(Path.Combine(d.FullName, name)))
-                    return Path.Combine(d.FullName, name);
-            throw new DirectoryNotFoundException(name);
         }
     }
 }

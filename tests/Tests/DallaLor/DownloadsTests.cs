@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Tests.Support;
@@ -31,10 +30,7 @@ namespace Tests.DallaLor
             File.WriteAllText(Path.Combine(Root, "UPC.Zip"), "upc");
             File.WriteAllText(Path.Combine(Root, "SwilUpdate.dll"), "update");
 
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = TestData.FreePort();
             server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -d \"" + Root + "\"")
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
             server.BeginErrorReadLine();

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using Mono.Data.Sqlite;
+using Tests.Support;
 
 namespace Tests.GSTReturns
 {
@@ -20,18 +18,7 @@ namespace Tests.GSTReturns
 
         public GstFixture()
         {
-            string root = Path.Combine(Path.GetTempPath(), "gst003-" + Guid.NewGuid().ToString("N"));
-            Dir = Path.Combine(root, "data");
-            Uploads = Path.Combine(root, "uploads");
-            Directory.CreateDirectory(Dir);
-            string schema = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(schema, "003_GSTReturns", "schema.sql")))
-                schema = Path.GetDirectoryName(schema.TrimEnd('/'));
-            using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(Dir, "foxdata.db")))
-            using (SqliteCommand cmd = db.CreateCommand())
-            {
-                db.Open();
-                cmd.CommandText = File.ReadAllText(Path.Combine(schema, "003_GSTReturns", "schema.sql")) + @"
+            Dir = TestData.FoxFolder("gst003", File.ReadAllText(TestData.RepoFile("003_GSTReturns", "schema.sql")) + @"
 INSERT INTO GSTTRAN VALUES ('01','SI','A0','2017-05-31','Early','27AAACM1234F1Z5','27',0,'',NULL,118,18,100,0,9,9,0);
 INSERT INTO GSTTRAN VALUES ('01','SI','A1','2017-06-01','Mehta','27AAACM1234F1Z5','27',0,'',NULL,118,18,100,0,9,9,0);
 INSERT INTO GSTTRAN VALUES ('01','SI','A2','2017-06-30','Cash','','27',0,'',NULL,546,5,200,0,5,5,0);
@@ -41,13 +28,9 @@ INSERT INTO GSTTRAN VALUES ('02','SI','B1','2017-06-15','Shah','27AAFCS4321L1Z9'
 INSERT INTO GSTTRAN VALUES ('01','SR','C1','2017-06-20','Mehta','27AAACM1234F1Z5','27',0,'A1','2017-06-01',59,18,50,0,4.5,4.5,0);
 INSERT INTO GSTTRAN VALUES ('01','PI','P1','2017-06-10','Kumar','27AADCK1111M1Z3','27',0,'',NULL,1180,18,1000,0,90,90,0);
 INSERT INTO GSTTRAN VALUES ('01','PI','P0','2017-07-02','Kumar','27AADCK1111M1Z3','27',0,'',NULL,1180,18,1000,0,90,90,0);
-INSERT INTO GSTTRAN VALUES ('01','PR','D1','2017-06-12','Kumar','27AADCK1111M1Z3','27',0,'P1','2017-06-10',118,18,100,0,9,9,0);";
-                cmd.ExecuteNonQuery();
-            }
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+INSERT INTO GSTTRAN VALUES ('01','PR','D1','2017-06-12','Kumar','27AADCK1111M1Z3','27',0,'P1','2017-06-10',118,18,100,0,9,9,0);");
+            Uploads = Dir + "-uploads";
+            int port = TestData.FreePort();
             portal = new GstPortal.Portal(port, Uploads, User, Password);
             portal.Start();
             global::GSTReturns.GSTReturns.PortalK = "http://127.0.0.1:" + port + "/K/";
@@ -65,7 +48,9 @@ INSERT INTO GSTTRAN VALUES ('01','PR','D1','2017-06-12','Kumar','27AADCK1111M1Z3
         public void Dispose()
         {
             portal.Stop();
-            Directory.Delete(Path.GetDirectoryName(Dir), true);
+            Directory.Delete(Dir, true);
+            if (Directory.Exists(Uploads))
+                Directory.Delete(Uploads, true);
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.C1Report;
 using C1.Win.C1Preview;
-using Mono.Data.Sqlite;
 using Tests.Support;
 
 namespace Tests.VatForms
@@ -14,26 +13,9 @@ namespace Tests.VatForms
     {
         public static readonly Type Program = typeof(global::VatForms.PrintBarcode).Assembly.GetType("MISView.Program");
 
-        /// <summary>A new folder holding foxdata.db with the given tables and rows.</summary>
-        public static string Folder(string sql)
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "vatforms-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            using (SqliteConnection con = new SqliteConnection("Data Source=" + Path.Combine(folder, "foxdata.db") + ";Version=3"))
-            {
-                con.Open();
-                using (SqliteCommand cmd = con.CreateCommand())
-                {
-                    cmd.CommandText = sql;
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            return folder;
-        }
-
         public static string Lots()
         {
-            return Folder("CREATE TABLE LOTMAST (LOTNO CHAR(20), ITEMNAME CHAR(40), MRP NUMERIC(10,2));" +
+            return TestData.FoxFolder("vatforms", "CREATE TABLE LOTMAST (LOTNO CHAR(20), ITEMNAME CHAR(40), MRP NUMERIC(10,2));" +
                 "INSERT INTO LOTMAST VALUES ('LOT1','Shirt',499),('LOT2','Jeans',1299.5),('LOT3','Saree',2450);");
         }
 

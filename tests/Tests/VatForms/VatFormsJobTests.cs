@@ -34,7 +34,7 @@ namespace Tests.VatForms
         [InlineData(false)]
         public void VatForm_ShowsThePeriodsSalesAndPurchases(bool twelveArguments)
         {
-            string books = VatFormsData.Folder(
+            string books = TestData.FoxFolder("vatforms", 
                 "CREATE TABLE SALEBOOK (BILLDATE DATE, BILLNO CHAR(10), PARTY CHAR(40), ITEMNAME CHAR(40), AMOUNT NUMERIC(12,2), TAXRATE NUMERIC(5,2), TAXAMT NUMERIC(12,2));" +
                 "CREATE TABLE PURBOOK (BILLDATE DATE, BILLNO CHAR(10), PARTY CHAR(40), ITEMNAME CHAR(40), AMOUNT NUMERIC(12,2), TAXRATE NUMERIC(5,2), TAXAMT NUMERIC(12,2));" +
                 "INSERT INTO SALEBOOK VALUES ('2017-07-03','S1','A','Shirt',10000,5,500),('2017-07-09','S2','B','Socks',2000,5,100),('2017-08-01','S3','A','Shirt',999,5,49.95);" +
