@@ -4,8 +4,8 @@
 // "Data Source=<folder>" (quoted or not) opens the one SQLite file <folder>/foxdata.db, which holds
 // the folder's tables. '?' parameters pass in order; FoxPro date literals such as {3/5/24} or
 // {^2024-03-05} become SQLite date text '2024-03-05'; dates are kept as 'yyyy-MM-dd' text, and
-// columns declared LOGICAL come back as bool. The classes are partial so that a part may add the
-// members it calls in a file of its own beside this one.
+// columns declared LOGICAL come back as bool, computed numbers (SUM(AMOUNT)) as decimal. The classes
+// are partial so that a part may add the members it calls in a file of its own beside this one.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -221,16 +221,6 @@ namespace System.Data.OleDb
         /// </summary>
         public int Fill(DataTable dataTable)
         {
-            return Run(adapter => adapter.Fill(dataTable));
-        }
-
-        public int Fill(DataSet dataSet)
-        {
-            return Run(adapter => adapter.Fill(dataSet));
-        }
-
-        private int Run(Func<SqliteDataAdapter, int> fill)
-        {
             OleDbConnection connection = SelectCommand.Connection;
             bool opened = false;
             if (connection != null && connection.State != ConnectionState.Open)
@@ -241,13 +231,39 @@ namespace System.Data.OleDb
             try
             {
                 using (SqliteCommand cmd = SelectCommand.Build())
-                using (SqliteDataAdapter adapter = new SqliteDataAdapter(cmd))
-                    return fill(adapter);
+                {
+                    AddColumns(cmd, dataTable);
+                    using (SqliteDataAdapter adapter = new SqliteDataAdapter(cmd))
+                        return adapter.Fill(dataTable);
+                }
             }
             finally
             {
                 if (opened)
                     connection.Close();
+            }
+        }
+
+        /// <summary>
+        /// Mono's adapter types a computed column (one with no declared type, such as SUM(AMOUNT)) by
+        /// its first value, and SQLite keeps a whole number as an integer, so a whole first sum would
+        /// round every later one. The Fox provider gives such numbers as decimals, so the table's
+        /// columns are added first, in order, a computed one whose first value is a number as decimal.
+        /// </summary>
+        private static void AddColumns(SqliteCommand cmd, DataTable dataTable)
+        {
+            using (SqliteDataReader reader = cmd.ExecuteReader())
+            {
+                if (!reader.Read())
+                    return;
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    if (dataTable.Columns.Contains(reader.GetName(i)))
+                        continue;
+                    bool number = reader[i] is long || reader[i] is double;
+                    dataTable.Columns.Add(reader.GetName(i),
+                        number && reader.GetDataTypeName(i) == "" ? typeof(decimal) : reader.GetFieldType(i));
+                }
             }
         }
 

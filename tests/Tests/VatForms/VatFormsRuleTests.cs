@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.VatForms
 {
-    /// <summary>The rules the barcode job rests on.</summary>
+    /// <summary>The rules the barcode and VAT form jobs rest on.</summary>
     public class VatFormsRuleTests
     {
         [Theory]
@@ -39,6 +39,20 @@ namespace Tests.VatForms
         {
             Assert.Equal(new[] { "Index was outside the bounds of the array." },
                 ProgramRunner.Run(VatFormsData.Program, new[] { "BARCODE", "compÊBarcode.xmlÊLabel" }));
+        }
+
+        [Fact]
+        public void VatForm_ASumAfterAWholeOne_KeepsItsPaise()
+        {
+            string books = TestData.FoxFolder("vatforms",
+                "CREATE TABLE SALEBOOK (BILLDATE DATE, BILLNO CHAR(10), PARTY CHAR(40), ITEMNAME CHAR(40), AMOUNT NUMERIC(12,2), TAXRATE NUMERIC(5,2), TAXAMT NUMERIC(12,2));" +
+                "CREATE TABLE PURBOOK AS SELECT * FROM SALEBOOK;" +
+                "INSERT INTO SALEBOOK VALUES ('2018-01-05','S1','A','Shirt',1000,5,50),('2018-01-06','S2','A','Cap',100.25,12,12.03),('2018-01-07','S3','B','Cap',100.25,12,12.03);");
+
+            string shown = VatFormsData.RunForm("1", "ACME", "false", "false", "VAT Form", "2018/01/01", "2018/03/31", books, "2017/04/01", "2018/03/31", "false");
+
+            Assert.Matches(@"Sales +12\.00 +200\.50 +24\.06", shown);
+            Assert.Matches(@"Total sales \(output tax\) +1200\.50 +74\.06", shown);
         }
 
         class Probe : PrintBarcode
