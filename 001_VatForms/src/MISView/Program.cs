@@ -29,9 +29,9 @@ namespace MISView
                             xmlstr = xmlstr + " " + args[i];
                         }
                         // The first field keeps the leading space added above. It is the company
-                        // path and is not trimmed here.
+                        // path and is trimmed here.
                         string[] strarr = xmlstr.Split('Ê');
-                        string CompPath = strarr[0];
+                        string CompPath = strarr[0].Trim();
                         string XmlFileName = strarr[1].Trim();
                         string FormatName = strarr[2].Trim();
                         string ConnectionString = strarr[3].Trim();

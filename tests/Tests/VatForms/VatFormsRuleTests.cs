@@ -58,7 +58,7 @@ namespace Tests.VatForms
         class Probe : PrintBarcode
         {
             public Probe(string comp, bool applySetup, bool dosBased)
-                : base(" " + comp, "Labels.xml", "Label", "Provider=vfpoledb.1;Data Source=" + comp, "SELECT LOTNO FROM LOTMAST",
+                : base(comp, "Labels.xml", "Label", "Provider=vfpoledb.1;Data Source=" + comp, "SELECT LOTNO FROM LOTMAST",
                       applySetup, 4, 0.25, 0.5, 1, 0.75, 2, 1.5, 0.5, 1.8,
                       "Name", "Address", "Station", "Phone", "RST", "Mobile", "Mail", dosBased) { }
 
