@@ -119,6 +119,8 @@ namespace VelveMex.DataSets
 
             this.StatusColumn = ((BrironexDataColumn)this.Columns["Status"]);
 
+            this.StatusDescColumn = ((BrironexDataColumn)this.Columns["StatusDesc"]);
+
             this.TypeColumn = ((BrironexDataColumn)this.Columns["Type"]);
 
             this.FKUserIDColumn = ((BrironexDataColumn)this.Columns["FKUserID"]);
