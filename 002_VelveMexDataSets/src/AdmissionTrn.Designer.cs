@@ -116,7 +116,8 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drAdmissionTrn Find(object Key)
         {
-            return (drAdmissionTrn)Rows.Find(Key);
+            object[] keys = Key as object[];
+            return (drAdmissionTrn)(keys != null ? Rows.Find(keys) : Rows.Find(Key));
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
