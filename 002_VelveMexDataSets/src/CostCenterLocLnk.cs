@@ -65,7 +65,8 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drCostCenterLocLnk Find(object Key)
         {
-            return (drCostCenterLocLnk)this.Rows.Find(Key);
+            object[] keys = Key as object[];
+            return (drCostCenterLocLnk)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
         }
 
         /// <summary>
