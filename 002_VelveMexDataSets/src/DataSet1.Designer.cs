@@ -322,7 +322,7 @@ namespace VelveMex.DataSets
 
     public dtProdLot_Lnk()
     {
-      this.TableName = "Area_Mas";
+      this.TableName = "ProdLot_Lnk";
       DataColumn[] keys = new BrironexDataColumn[] {
         FKProdIDColumn
       };
