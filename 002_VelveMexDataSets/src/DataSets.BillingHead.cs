@@ -1010,7 +1010,7 @@ namespace VelveMex.DataSets
             this.ValIDColumn = (BrironexDataColumn)base.Columns["ValID"];
             this.PerRateOnColumn = (BrironexDataColumn)base.Columns["PerRateOn"];
             this.PerRateOnDescColumn = (BrironexDataColumn)base.Columns["PerRateOnDesc"];
-            this.ShowAsColinRptColumn = (BrironexDataColumn)base.Columns["ShowAsColinRpt"];
+            this.ShowAsColinRptColumn = (BrironexDataColumn)base.Columns["ShowasColumn"];
 
             this.FKHSNIDColumn = (BrironexDataColumn)base.Columns["FKHSNID"];
             // The column is named in upper case, HSNCODE, while the field is HSNCodeColumn. This
