@@ -49,8 +49,10 @@ namespace VelveMex.DataSets
 		public drProductAttr Find(object Key) 
 		{
 			// Rows.Find matches against the primary key set in the constructor, and here that key
-			// has two columns. Find returns null when no row matches.
-			return ((drProductAttr)(base.Rows.Find (Key)));
+			// has two columns, so both parts are passed as an object array. Find returns null when
+			// no row matches.
+			object[] Keys = Key as object[];
+			return ((drProductAttr)(Keys != null ? base.Rows.Find (Keys) : base.Rows.Find (Key)));
 		} 
         [DebuggerNonUserCode()]
 		internal dtProductAttr(DataTable table) 
