@@ -251,6 +251,7 @@ namespace VelveMex.DataSets
         public BrironexDataColumn AddDataColumn(string ColumnName, Type DataType, Int32 MaxLength, string Caption)
         {
             BrironexDataColumn col = new BrironexDataColumn(ColumnName, DataType, null, System.Data.MappingType.Element);
+            col.MaxLength = MaxLength;
             col.Caption = Caption;
             this.Columns.Add(col);
             return col;
