@@ -464,7 +464,7 @@ namespace VelveMex.DataSets
             this.PKIDColumn = (BrironexDataColumn) base.Columns["PKID"];
             this.DayBookColumn = (BrironexDataColumn)base.Columns["DayBook"];
             this.SeriesIDColumn = (BrironexDataColumn) base.Columns["SeriesID"];
-            this.SeriesAndTranNameColumn = (BrironexDataColumn)base.Columns["Series And TranName"];
+            this.SeriesAndTranNameColumn = (BrironexDataColumn)base.Columns["SeriesAndTranName"];
             this.TYPEColumn = (BrironexDataColumn)base.Columns["TYPE"];
             this.DrAmtNameColumn = (BrironexDataColumn)base.Columns["DrAmtName"];
             this.CrAmtNameColumn = (BrironexDataColumn)base.Columns["CrAmtName"];
