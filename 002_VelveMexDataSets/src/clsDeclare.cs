@@ -83,7 +83,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drDeclareDtl Find(object Key)
         {
-            return (drDeclareDtl)this.Rows.Find(Key);
+            return (drDeclareDtl)this.Rows.Find((object[])Key);
         }
 
         /// <summary>
