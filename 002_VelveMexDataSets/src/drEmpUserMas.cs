@@ -683,8 +683,8 @@ namespace VelveMex.DataSets {
         }
 
         /// <summary>
-        /// Falls back to true even though InitClass gives this column no value. An empty cell, or
-        /// any read of a deleted row, therefore reports the mobile number as verified. MailVerified
+        /// Falls back to false, as InitClass gives this column no value. An empty cell, or
+        /// any read of a deleted row, therefore reports the mobile number as not verified. MailVerified
         /// does the same for the mail address.
         /// </summary>
         public bool MobileVerified {
@@ -693,7 +693,7 @@ namespace VelveMex.DataSets {
                     return ((bool)(this[this.tableEmpUserMas.MobileVerifiedColumn]));
                 }
                 catch {
-                    return true;
+                    return false;
                 }
             }
             set {
@@ -707,7 +707,7 @@ namespace VelveMex.DataSets {
                     return ((bool)(this[this.tableEmpUserMas.MailVerifiedColumn]));
                 }
                 catch {
-                    return true;
+                    return false;
                 }
             }
             set {
