@@ -287,8 +287,8 @@ namespace VelveMex.DataSets
             }
         }
         /// <summary>
-        /// The stored value is unboxed as long and then widened to decimal. The unbox succeeds only
-        /// when the column holds a boxed long; any other stored type falls to the 0 below.
+        /// The stored value is converted to decimal. An empty or non-numeric value falls to the
+        /// 0 below.
         /// </summary>
         public decimal RateHikeBy
         {
@@ -296,11 +296,11 @@ namespace VelveMex.DataSets
             {
                 try
                 {
-                    return (long)this[tableReferTrn.RateHikeByColumn];
+                    return Convert.ToDecimal(this[tableReferTrn.RateHikeByColumn]);
                 }
                 catch
                 {
-                    // Zero is returned both for an empty value and for a failed unbox, so the two
+                    // Zero is returned both for an empty value and for a failed conversion, so the two
                     // cases look the same to callers.
                     return 0;
                 }
@@ -448,7 +448,7 @@ namespace VelveMex.DataSets
             }
         }
         /// <summary>
-        /// Same unbox pattern as RateHikeBy: only a boxed long survives, and everything else reads
+        /// Same conversion as RateHikeBy: an empty or non-numeric value reads
         /// as 0.
         /// </summary>
         public decimal Commission
@@ -457,7 +457,7 @@ namespace VelveMex.DataSets
             {
                 try
                 {
-                    return (long)this[tableReferTrn.CommissionColumn];
+                    return Convert.ToDecimal(this[tableReferTrn.CommissionColumn]);
                 }
                 catch
                 {
@@ -470,7 +470,7 @@ namespace VelveMex.DataSets
             }
         }
         /// <summary>
-        /// Uses the same long unbox and zero fallback as Commission.
+        /// Uses the same decimal conversion and zero fallback as Commission.
         /// </summary>
         public decimal CashDisc
         {
@@ -478,7 +478,7 @@ namespace VelveMex.DataSets
             {
                 try
                 {
-                    return (long)this[tableReferTrn.CashDiscColumn];
+                    return Convert.ToDecimal(this[tableReferTrn.CashDiscColumn]);
                 }
                 catch
                 {
