@@ -242,7 +242,7 @@ namespace VelveMex.DataSets
                 }
                 catch
                 {
-                    return (System.DateTime)this[this.tableTransaction.EntryDateColumn];
+                    return this.EntryDate;
                 }
             }
             set
@@ -288,7 +288,7 @@ namespace VelveMex.DataSets
                 }
                 catch
                 {
-                    return (System.DateTime)this[this.tableTransaction.EntryDateColumn];
+                    return this.EntryDate;
                 }
             }
             set
