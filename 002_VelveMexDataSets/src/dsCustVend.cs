@@ -183,7 +183,7 @@ namespace VelveMex.DataSets
                     this.dtVendorProd.InitVars();
                 }
             }
-            this.dtCustAttribute = ((dtCustAttribute)(this.Tables["CustAttribute"]));
+            this.dtCustAttribute = ((dtCustAttribute)(this.Tables["CustAttr_Dtl"]));
             if ((initTable == true))
             {
                 if ((this.dtCustAttribute != null))
@@ -231,8 +231,8 @@ namespace VelveMex.DataSets
             this.dtVendorProd = new dtVendorProd();
             this.Tables.Add(this.dtVendorProd);
 
-            // This table is created with the name "CustAttr_Dtl", which differs from the
-            // "CustAttribute" name looked up in InitVars.
+            // This table is created with the name "CustAttr_Dtl", which is the name looked up
+            // in InitVars.
             this.dtCustAttribute = new dtCustAttribute("CustAttr_Dtl");
             this.Tables.Add(this.dtCustAttribute);
            
