@@ -76,8 +76,16 @@ namespace VelveMex.DataSets
                     this.dtDynamicFrmDtl.InitExpressions();
                 }
             }
-            // The form detail table is not looked up here, so its field keeps whatever value
-            // InitClass gave it.
+            // The form detail table is looked up by name like the others.
+            this.dtFormDtl = ((dtFormDtl)(this.Tables["FormDtl"]));
+            if ((initTable == true))
+            {
+                if ((this.dtFormDtl != null))
+                {
+                    this.dtFormDtl.InitVars();
+                    this.dtFormDtl.InitExpressions();
+                }
+            }
             this.dtFormAttrUser_Rights = ((dtFormAttrUser_Rights)(this.Tables["FormAttrUser_Rights"]));
             if ((initTable == true))
             {
