@@ -115,6 +115,15 @@ namespace VelveMex.DataSets
                     this.dtFormAttrUser_Rights.InitExpressions();
                 }
             }
+            this.dtFormDtl = ((dtFormDtl)(this.Tables["FormDtl"]));
+            if ((initTable == true))
+            {
+                if ((this.dtFormDtl != null))
+                {
+                    this.dtFormDtl.InitVars();
+                    this.dtFormDtl.InitExpressions();
+                }
+            }
             this.dtQueryMas = ((dtQueryMas)(this.Tables["Query_Mas"]));
             if ((initTable == true))
             {
