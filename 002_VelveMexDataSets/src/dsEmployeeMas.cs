@@ -24,13 +24,13 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
-        /// The lookup uses the name "Series_Mas", so the field is set only when a table of that
+        /// The lookup uses the name "Employee_Mas", so the field is set only when a table of that
         /// name exists, and otherwise stays null.
         /// </summary>
         internal override void InitVars(bool initTable) 
         {
             base.InitVars(initTable);
-            this.dtEmployeeMas = ((dtEmployeeMas)(this.Tables["Series_Mas"]));
+            this.dtEmployeeMas = ((dtEmployeeMas)(this.Tables["Employee_Mas"]));
             if ((initTable == true))
             {
                 if ((this.dtEmployeeMas != null))
