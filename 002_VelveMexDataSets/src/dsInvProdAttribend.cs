@@ -110,10 +110,9 @@ namespace VelveMex.DataSets {
         }
        
         [System.Diagnostics.DebuggerNonUserCode()]
-        public void AddRow(dtInvProdAttribute row)
+        public void AddRow(drInvProdAttribute row)
         {
-            this.Rows.Add(new object[] {
-                        row});
+            this.Rows.Add(row);
         }
 
         /// <summary>
@@ -400,10 +399,9 @@ namespace VelveMex.DataSets
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
-        public void AddRow(dtInvProdAttrLnk row)
+        public void AddRow(drInvProdAttrLnk row)
         {
-            this.Rows.Add(new object[] {
-                        row});
+            this.Rows.Add(row);
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
