@@ -94,9 +94,8 @@ namespace VelveMex.DataSets
                     this.dtProduct.InitExpressions();
                 }
             }
-            // This lookup uses "ProductAttribute", while InitClass builds the attribute table with
-            // "ProdAttr_Dtl", so when that name is kept the field ends up null after InitVars.
-            this.dtProdAttribute = ((dtProdAttribute)(this.Tables["ProductAttribute"]));
+            // This lookup uses "ProdAttr_Dtl", the name InitClass gives the attribute table.
+            this.dtProdAttribute = ((dtProdAttribute)(this.Tables["ProdAttr_Dtl"]));
             if (initTable == true)
             {
                 if ((this.dtProdAttribute != null))
@@ -105,7 +104,7 @@ namespace VelveMex.DataSets
                     this.dtProdAttribute.InitExpressions();
                 }
             }
-            this.dtProductLot = ((dtLot)(this.Tables["ProductLot"]));
+            this.dtProductLot = ((dtLot)(this.Tables["ProdLot_Dtl"]));
             if (initTable == true)
             {
                 if ((this.dtProductLot != null))
@@ -123,7 +122,7 @@ namespace VelveMex.DataSets
                     this.dtProdStock.InitExpressions();
                 }
             }
-            this.dtProductUnique = ((dtProdUnique)(this.Tables["ProductUnique"]));
+            this.dtProductUnique = ((dtProdUnique)(this.Tables["ProdUniqueMas"]));
             if (initTable == true)
             {
                 if ((this.dtProductUnique != null))
@@ -134,7 +133,7 @@ namespace VelveMex.DataSets
             }
             // The name looked up here must match the name the dtProdLoc_Lnk table gives itself, or
             // ProductLoc returns null after InitVars.
-            this.dtProdLoc = ((dtProdLoc_Lnk)(this.Tables["ProdLocation"]));
+            this.dtProdLoc = ((dtProdLoc_Lnk)(this.Tables["ProdLoc_Lnk"]));
             if (initTable == true)
             {
                 if ((this.dtProdLoc != null))
