@@ -89,7 +89,8 @@ namespace VelveMex.DataSets
 		[System.Diagnostics.DebuggerNonUserCode]
 		public drAccountLocDtl Find(Object Key)
 		{
-			return (drAccountLocDtl)this.Rows.Find(Key);
+			object[] Keys = Key as object[];
+			return (drAccountLocDtl)(Keys != null ? this.Rows.Find(Keys) : this.Rows.Find(Key));
 		}
 		
 		[System.Diagnostics.DebuggerNonUserCode]
