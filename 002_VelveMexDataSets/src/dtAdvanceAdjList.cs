@@ -278,7 +278,7 @@ namespace VelveMex.DataSets
             {
                 try
                 {
-                    return (Boolean)this[tableAdvanceAdjList.IsPDCAppliedColumn];
+                    return Convert.ToBoolean(this[tableAdvanceAdjList.IsPDCAppliedColumn]);
                 }
                 catch { return false; }
             }
