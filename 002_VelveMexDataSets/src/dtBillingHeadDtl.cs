@@ -185,6 +185,7 @@ namespace VelveMex.DataSets
             ModeFormColumn = (BrironexDataColumn)base.Columns["ModeForm"];
             PrevModeFormColumn = (BrironexDataColumn)base.Columns["PrevModeForm"];
             IsDefaultColumn = (BrironexDataColumn)base.Columns["IsDefault"];
+            CheckColumn = (BrironexDataColumn)base.Columns["Check"];
             PerRateOnColumn = (BrironexDataColumn)base.Columns["PerRateOn"];
             PerRateOnDescColumn = (BrironexDataColumn)base.Columns["PerRateOnDesc"];
             HSNCODEColumn = (BrironexDataColumn)base.Columns["HSNCODE"];
