@@ -1143,6 +1143,8 @@ namespace VelveMex.DataSets {
 			ExciseTypeColumn = (BrironexDataColumn)base.Columns["ExciseType"];
 			ProdSaleRateColumn = (BrironexDataColumn)base.Columns["ProdSaleRate"];
 			ProdMRPColumn = (BrironexDataColumn)base.Columns["ProdMRP"];
+			ProdTradeRateColumn = (BrironexDataColumn)base.Columns["ProdTradeRate"];
+			ProdDistributionRateColumn = (BrironexDataColumn)base.Columns["ProdDistributionRate"];
 			ProdPurchaseRateColumn = (BrironexDataColumn)base.Columns["ProdPurchaseRate"];
 			ProdSuggestedRateColumn = (BrironexDataColumn)base.Columns["ProdSuggestedRate"];
 			ProdCostRateColumn = (BrironexDataColumn)base.Columns["ProdCostRate"];
@@ -1166,6 +1168,7 @@ namespace VelveMex.DataSets {
 			pSaleRateColumn = (BrironexDataColumn)base.Columns["pSaleRate"];
 			pTradeRateColumn = (BrironexDataColumn)base.Columns["pTradeRate"];
 			pDistributionRateColumn = (BrironexDataColumn)base.Columns["pDistributionRate"];
+			IsFreeProductColumn = (BrironexDataColumn)base.Columns["IsFreeProduct"];
 			CurrQtyColumn = (BrironexDataColumn)base.Columns["CurrQty"];
 			SKUStockColumn = (BrironexDataColumn)base.Columns["SKUStock"];
 			OrderedQtyColumn = (BrironexDataColumn)base.Columns["OrderedQty"];
@@ -1224,7 +1227,7 @@ namespace VelveMex.DataSets {
 			MRPToPrintColumn = (BrironexDataColumn)base.Columns["MRPToPrint"];
 			BatchToPrintColumn = (BrironexDataColumn)base.Columns["BatchToPrint"];
 			ColorToPrintColumn = (BrironexDataColumn)base.Columns["ColorToPrint"];
-			FKReturnTypeIDColumn = (BrironexDataColumn)base.Columns["FKReturnTypeID"];
+			FKReturnTypeIDColumn = (BrironexDataColumn)base.Columns["ReturnTypeID"];
 			ReturnTypeColumn = (BrironexDataColumn)base.Columns["ReturnType"];
 			InvoiceNoColumn = (BrironexDataColumn)base.Columns["InvoiceNo"];
 			InvoiceSrNoColumn = (BrironexDataColumn)base.Columns["InvoiceSrNo"];
@@ -1434,7 +1437,7 @@ namespace VelveMex.DataSets {
 		{
             // Returns null when no row has the key. The table's key has three columns, so the
             // lookup must supply values for FKSeriesID, ID and SrNo in that order.
-            return (drDetail)(this.Rows.Find(Key));
+            return (drDetail)(Key is object[] ? this.Rows.Find((object[])Key) : this.Rows.Find(Key));
         }
 
 		/// <summary>
