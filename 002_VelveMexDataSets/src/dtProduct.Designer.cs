@@ -156,7 +156,7 @@ namespace VelveMex.DataSets {
             this.CaseLotColumn = base.AddDataColumn("CaseLot", typeof(string));
             this.IsExpiryAppliedColumn = base.AddDataColumn("IsExpiryApplied", typeof(bool), "IsExpiryApplied", 0L);
             this.IsMfgDateAppliedColumn = base.AddDataColumn("IsMfgDateApplied", typeof(bool), "IsMfgDateApplied", 0L);
-            this.IsUniqueIDAppliedColumn = base.AddDataColumn("IsUniqueIDApplied", typeof(bool), "IsMfgDateApplied", 0L);
+            this.IsUniqueIDAppliedColumn = base.AddDataColumn("IsUniqueIDApplied", typeof(bool), "IsUniqueIDApplied", 0L);
             this.IsColorAppliedColumn = base.AddDataColumn("IsColorApplied", typeof(bool), "IsColorApplied", 0L);
             this.IsBatchAppliedColumn = base.AddDataColumn("IsBatchApplied", typeof(bool), "IsBatchApplied", 0L);
             this.DescriptionColumn = base.AddDataColumn("Description", typeof(string));
