@@ -92,6 +92,11 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode]
         public drSalStructureDtl Find(object Key)
         {
+            object[] keys = Key as object[];
+            if (keys != null)
+            {
+                return (drSalStructureDtl)base.Rows.Find(keys);
+            }
             return (drSalStructureDtl)base.Rows.Find(Key);
         }
 
