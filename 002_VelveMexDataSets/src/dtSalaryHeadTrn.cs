@@ -110,7 +110,8 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode]
         public drSalaryHeadTrn Find(object Key)
         {
-            return (drSalaryHeadTrn)base.Rows.Find(Key);
+            object[] keys = Key as object[];
+            return (drSalaryHeadTrn)(keys != null ? base.Rows.Find(keys) : base.Rows.Find(Key));
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
