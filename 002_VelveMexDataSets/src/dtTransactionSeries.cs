@@ -239,6 +239,7 @@ namespace VelveMex.DataSets
             UserNameColumn = (BrironexDataColumn)Columns["UserName"];
             FKUserIDColumn = (BrironexDataColumn)Columns["FKUserID"];
             ResetNoForColumn = (BrironexDataColumn)Columns["ResetNoFor"];
+            SummarizedPostingColumn = (BrironexDataColumn)Columns["SummarizedPosting"];
             DATE_MODIFIEDColumn = (BrironexDataColumn)Columns["DATE_MODIFIED"];
             FromDateColumn = (BrironexDataColumn)Columns["FromDate"];
             ToDateColumn = (BrironexDataColumn)Columns["ToDate"];
