@@ -81,6 +81,7 @@ namespace VelveMex.DataSets
             // leaves that field null.
             PKRoleRightIDColumn = (BrironexDataColumn)Columns["PKRoleRightID"];
             FKRoleIDColumn = (BrironexDataColumn)Columns["FKRoleID"];
+            FKUserIDColumn = (BrironexDataColumn)Columns["FKUserID"];
             FKFormIDColumn = (BrironexDataColumn)Columns["FKFormID"];
             RightDescColumn = (BrironexDataColumn)Columns["RightDesc"];
             RightNoAccessColumn = (BrironexDataColumn)Columns["RightNoAccess"];
