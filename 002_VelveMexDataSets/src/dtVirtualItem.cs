@@ -90,7 +90,8 @@ namespace VelveMex.DataSets
         {
 			// With a three-column key, Key must be an object[] of boxed longs, e.g. new object[] {
 			// 0L, 0L, 5L }. Passing a bare value, or ints, fails the key match.
-			return ((drVirtualItem)(this.Rows.Find(Key)));
+			object[] Keys = Key as object[];
+			return ((drVirtualItem)(Keys != null ? this.Rows.Find(Keys) : this.Rows.Find(Key)));
         }
 
         [DebuggerNonUserCode()]
