@@ -36,7 +36,10 @@ namespace MISView
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
+            if (folderBrowserDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             string mFolderName = folderBrowserDialog1.SelectedPath;
             string cmdText = "";
@@ -109,6 +112,8 @@ namespace MISView
                         dr1["Qry"] = (string)reader["qry"];
                         dt1.Rows.Add(dr1);
                     }
+                    reader.Close();
+                    cmd.Dispose();
 
                     dsXml.Tables.Add(dt1);
 
@@ -189,7 +194,10 @@ namespace MISView
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
+            if (folderBrowserDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             string mFolderName = folderBrowserDialog1.SelectedPath;
             checkedListBox1.Items.Clear();
             // AllDirectories also picks up XML files in subfolders. The full path is kept as the
@@ -222,7 +230,7 @@ namespace MISView
                     dt1 = dsXml.Tables["IMCSVDTL"];
                     // Both header and detail rows are required. A file with a header but no detail
                     // rows only shows the message.
-                    if (dt.Rows.Count > 0 && dt1.Rows.Count > 0)
+                    if (dt != null && dt1 != null && dt.Rows.Count > 0 && dt1.Rows.Count > 0)
                     {
                         string mFName = "";
                         #region Import Data
@@ -324,7 +332,7 @@ namespace MISView
                     dt = dsXml.Tables["QueryHdr"];
                     dt1 = dsXml.Tables["QueryDtl"];
                     string mQryName = "";
-                    if (dt.Rows.Count > 0 && dt1.Rows.Count > 0)
+                    if (dt != null && dt1 != null && dt.Rows.Count > 0 && dt1.Rows.Count > 0)
                     {
                         #region Import Data
                         // Query files are accepted only when QRYCODE is the first column, matching

@@ -12,9 +12,9 @@ namespace Tests.Analysis
 {
     /// <summary>
     /// Runs the example host (AnalysisHost.Program.Main, as its user starts it) and hands each form of
-    /// the Analysis part to a driver once, on the first idle after it shows. Dialogs of other kinds
-    /// (the folder browser, which can't be clicked here) are closed; their SelectedPath is set by the
-    /// driver beforehand. Message boxes are closed by ProgramRunner, which returns their texts.
+    /// the Analysis part to a driver once, on the first idle after it shows. The folder browser, which
+    /// can't be clicked here, is answered OK on the SelectedPath that the driver set beforehand; other
+    /// forms are closed. Message boxes are closed by ProgramRunner, which returns their texts.
     /// </summary>
     internal static class HostRun
     {
@@ -30,7 +30,9 @@ namespace Tests.Analysis
                     {
                         if (!f.Visible || f.GetType().Name == "MessageBoxForm")
                             continue;
-                        if (f.GetType().Assembly != analysis)
+                        if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                            f.DialogResult = DialogResult.OK;
+                        else if (f.GetType().Assembly != analysis)
                             f.Close();
                         else if (seen.Add(f))
                             driver(f);
