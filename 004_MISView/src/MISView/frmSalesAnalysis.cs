@@ -227,6 +227,8 @@ namespace MISView
             else
             {
                 ShowReport();
+                ds = new DataSet[] { new DataSet() };
+                ds[0].Tables.Add(dtMain.Copy());
                 rptDes = new SWReport.frmReportDesign(ds,mMenu, mPath);
                 rptDes.Show();
 
