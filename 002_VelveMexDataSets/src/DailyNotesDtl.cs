@@ -81,12 +81,12 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
-        /// Rebinds the column fields by name after columns already exist. SeriesColumn is not
-        /// rebound here, so after InitVars alone it keeps its earlier value.
+        /// Rebinds the column fields by name after columns already exist.
         /// </summary>
         internal override void InitVars()
         {
             this.FKSeriesIDColumn = ((BrironexDataColumn)(base.Columns["FKSeriesID"]));
+            this.SeriesColumn = ((BrironexDataColumn)(base.Columns["Series"]));
             this.FKAdmissionIDColumn = ((BrironexDataColumn)(base.Columns["FKAdmissionID"]));
             this.FKAttendByIDColumn = ((BrironexDataColumn)(base.Columns["FKAttendByID"]));
             this.ConsultingDoctorColumn = ((BrironexDataColumn)(base.Columns["ConsultingDoctor"]));

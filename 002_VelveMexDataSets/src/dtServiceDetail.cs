@@ -73,6 +73,9 @@ namespace VelveMex.DataSets {
 		 TotalAftDiscColumn = (BrironexDataColumn)Columns["TotalAftDisc"];
          GrossAmtColumn = (BrironexDataColumn)Columns["GrossAmt"];
          TaxAmtColumn = (BrironexDataColumn)Columns["TaxAmt"];
+         ServTaxAmtColumn = (BrironexDataColumn)Columns["ServTaxAmt"];
+         EduTaxAmtColumn = (BrironexDataColumn)Columns["EduTaxAmt"];
+         HighEduTaxAmtColumn = (BrironexDataColumn)Columns["HighEduTaxAmt"];
          ModeFormColumn = (BrironexDataColumn)Columns["ModeForm"];
          PrevModeFormColumn = (BrironexDataColumn)Columns["PrevModeForm"];
          RemarksColumn = (BrironexDataColumn)Columns["Remarks"];
