@@ -29,7 +29,7 @@ namespace VelveMex.DataSets
             {
                 try
                 {
-                	return (int)this[tableQueryDtl.FKQueryIDColumn];
+                	return (long)this[tableQueryDtl.FKQueryIDColumn];
                 }
                 catch
                 {

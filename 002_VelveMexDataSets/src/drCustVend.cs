@@ -407,13 +407,12 @@ namespace VelveMex.DataSets {
             }
         }
         /// <summary>
-        /// Unboxing to char only works when the column stores a char; a one-character string stored
-        /// here makes the cast fail, so the getter returns a space.
+        /// The column stores the mode as a one-character string; an empty value reads as a space.
         /// </summary>
         public char PaymentMode {
             get {
                 try {
-                    return ((char)(this[this.tableCustVend.PaymentModeColumn]));
+                    return global::System.Convert.ToChar(this[this.tableCustVend.PaymentModeColumn]);
                 } catch {
                     return ' ';
                 }
@@ -988,7 +987,7 @@ namespace VelveMex.DataSets {
         public long FKAccGrpID {
             get {
                 try {
-                    return ((long)(this[this.tableCustVend.FKAccGrpIDColumn]));
+                    return global::System.Convert.ToInt64(this[this.tableCustVend.FKAccGrpIDColumn]);
                 } catch {
                     return 0;
                 }

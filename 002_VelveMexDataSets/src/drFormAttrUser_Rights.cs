@@ -39,7 +39,7 @@ namespace VelveMex.DataSets
 			get{
 				try{
 					// An unset field comes back as "", never null.
-					return((string)(this[tableFormAttrUser_Rights.FKAttrIDColumn]));
+					return(System.Convert.ToString(this[tableFormAttrUser_Rights.FKAttrIDColumn]));
 				}
 				catch{ 
 					return "";

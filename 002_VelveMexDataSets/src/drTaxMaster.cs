@@ -189,19 +189,16 @@ namespace VelveMex.DataSets {
 			}
 		}
 		/// <summary>
-		/// The stored value is unboxed as Int64 and then widened to Decimal. If anything other than
-		/// a boxed Int64 is stored, the unbox throws and the getter returns 0.
+		/// An empty value reads as 0.
 		/// </summary>
 		public Decimal ICRate {
 			get{
 				try{
-					return ((Int64)(this[this.tableTaxMaster.ICRateColumn]));
+					return ((decimal)(this[this.tableTaxMaster.ICRateColumn]));
 				}catch{
 					return 0;
 				}
 			}
-			// The setter stores the Decimal as given, so it is not unboxed the same way the getter
-			// reads it.
 			set{
 				this[this.tableTaxMaster.ICRateColumn] = value;
 			}
@@ -245,7 +242,7 @@ namespace VelveMex.DataSets {
 		public Decimal ICDRate {
 			get{
 				try{
-					return ((Int64)(this[this.tableTaxMaster.ICDRateColumn]));
+					return ((decimal)(this[this.tableTaxMaster.ICDRateColumn]));
 				}catch{
 					return 0;
 				}
@@ -375,13 +372,12 @@ namespace VelveMex.DataSets {
 			}
 		}
 		/// <summary>
-		/// Read as Int64 and widened, unlike AdSCRate1 to AdSCRate3, which unbox as decimal. The
-		/// same mismatch rule as ICRate applies.
+		/// Read as decimal, like AdSCRate1 to AdSCRate3. An empty value reads as 0.
 		/// </summary>
 		public Decimal AdSCRate {
 			get{
 				try{
-					return ((Int64)(this[this.tableTaxMaster.AdSCRateColumn]));
+					return ((decimal)(this[this.tableTaxMaster.AdSCRateColumn]));
 				}catch{
 					return 0;
 				}
@@ -455,12 +451,12 @@ namespace VelveMex.DataSets {
 			}
 		}
 		/// <summary>
-		/// Read as Int64 and widened, like ICDRate. A stored decimal reads back as 0.
+		/// Read as decimal, like ICDRate. An empty value reads as 0.
 		/// </summary>
 		public Decimal TaxDRate {
 			get{
 				try{
-					return ((Int64)(this[this.tableTaxMaster.TaxDRateColumn]));
+					return ((decimal)(this[this.tableTaxMaster.TaxDRateColumn]));
 				}catch{
 					return 0;
 				}

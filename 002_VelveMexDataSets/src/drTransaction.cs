@@ -303,7 +303,7 @@ namespace VelveMex.DataSets
 			{
                 try
                 {
-                    return ((string)(this[this.tableTransaction.NoOfCasesColumn]));
+                    return Convert.ToString(this[this.tableTransaction.NoOfCasesColumn]);
                 }
                 catch
                 {

@@ -430,7 +430,7 @@ namespace VelveMex.DataSets
 			{
 				try
 				{
-                    return (long)this[tableTransactionSeries.ResetNoForColumn];
+                    return Convert.ToInt64(this[tableTransactionSeries.ResetNoForColumn]);
 				}
 				catch
 				{
