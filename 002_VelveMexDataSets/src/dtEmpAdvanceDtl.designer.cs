@@ -56,7 +56,8 @@ namespace VelveMex.DataSets {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public drEmpAdvanceDtl Find(object Key) {
-				return ((drEmpAdvanceDtl)(this.Rows.Find(Key)));
+				object[] keys = Key as object[];
+				return ((drEmpAdvanceDtl)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key)));
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

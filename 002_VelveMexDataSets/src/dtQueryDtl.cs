@@ -103,7 +103,8 @@ namespace VelveMex.DataSets
 		/// </summary>
 		public drQueryDtl Find(object Key)
 		{
-			return (drQueryDtl)this.Rows.Find(Key);
+			object[] keys = Key as object[];
+			return (drQueryDtl)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
 		}
 
 

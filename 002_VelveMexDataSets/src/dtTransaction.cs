@@ -859,7 +859,8 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drTransaction Find(object Key)
         {
-            return (drTransaction)this.Rows.Find(Key);
+            object[] keys = Key as object[];
+            return (drTransaction)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -68,7 +68,8 @@ namespace VelveMex.DataSets
         {
             // With a two-column key, Key must be an object array holding FKUserID then
             // FKLocationID, in key order. Returns null when the pair is absent.
-            return (drUserLoc)this.Rows.Find(Key);
+            object[] keys = Key as object[];
+            return (drUserLoc)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
         }
 
         #endregion
