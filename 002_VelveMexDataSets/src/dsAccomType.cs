@@ -62,9 +62,9 @@ namespace VelveMex.DataSets
                 }
             }
 
-            // This table is looked up under "dtAccomCharge_Dtl", so the binding depends on the
+            // This table is looked up under "AccomChargeDtl", so the binding depends on the
             // table carrying exactly that name.
-            this.dtAccomChargeDtl = ((dtAccomChargeDtl)(this.Tables["dtAccomCharge_Dtl"]));
+            this.dtAccomChargeDtl = ((dtAccomChargeDtl)(this.Tables["AccomChargeDtl"]));
             if ((initTable == true))
             {
                 if ((this.dtAccomChargeDtl != null))
@@ -74,7 +74,7 @@ namespace VelveMex.DataSets
                 }
             }
 
-            this.dtAccommodation = ((dtAccommodation)(this.Tables["Accommodation"]));
+            this.dtAccommodation = ((dtAccommodation)(this.Tables["Accommodation_Mas"]));
             if ((initTable == true))
             {
                 if ((this.dtAccommodation != null))

@@ -25,13 +25,13 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
-        /// Rebinds the field to the table named "CustAttribute_Mas"; the field is null when no
+        /// Rebinds the field to the table named "CustAttr_Mas"; the field is null when no
         /// table has that name, and then the init calls are skipped.
         /// </summary>
         internal override void InitVars(bool initTable) 
         {
             base.InitVars(initTable);
-            this.dtCustAttribute = ((dtCustAttribute)(this.Tables["CustAttribute_Mas"]));
+            this.dtCustAttribute = ((dtCustAttribute)(this.Tables["CustAttr_Mas"]));
             if ((initTable == true))
             {
                 if ((this.dtCustAttribute != null))

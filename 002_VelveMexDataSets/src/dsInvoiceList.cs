@@ -32,14 +32,14 @@ namespace VelveMex.DataSets
 		}
 
 		/// <summary>
-		/// Rebinds the typed field to the table found by name "InvList". When that table is absent
+		/// Rebinds the typed field to the table found by name "Detail". When that table is absent
 		/// the cast yields null and the field stays null, so callers of InvList must allow for
 		/// that.
 		/// </summary>
 		internal override void InitVars(bool initTable)
 		{
 			base.InitVars(initTable);
-			dtDetail = (dtDetail)Tables[ "InvList"];
+			dtDetail = (dtDetail)Tables[ "Detail"];
 			if (initTable && !(dtDetail == null))
 			{
 				dtDetail.InitVars();

@@ -26,6 +26,7 @@ namespace VelveMex.DataSets
         internal override void InitVars(bool initTable)
         {
             base.InitVars(initTable);
+            dtSalaryHeadTrn = (dtSalaryHeadTrn)Tables["Transaction"];
 
             dtSalHeadAttn = (dtSalStructureDtl)Tables["SaleHead"];
             if ((initTable == true) && (dtSalHeadAttn != null))

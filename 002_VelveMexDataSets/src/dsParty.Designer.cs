@@ -60,7 +60,7 @@ namespace VelveMex.DataSets
                 dtParty.InitVars(); dtParty.InitExpressions();
             }
 
-            dtLicDtl = (dtLicDtl)Tables["LicDtl"]; if ((initTable == true) && (dtLicDtl != null))
+            dtLicDtl = (dtLicDtl)Tables["LicDetail"]; if ((initTable == true) && (dtLicDtl != null))
             {
                 dtLicDtl.InitVars(); dtLicDtl.InitExpressions();
             }

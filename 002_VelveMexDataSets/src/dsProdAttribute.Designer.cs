@@ -18,7 +18,7 @@ namespace VelveMex.DataSets
         internal override void InitVars(bool initTable)
         {
             base.InitVars(initTable);
-            dtProdAttribute = (dtProdAttribute)Tables["ProdAttribute_Mas"]; if ((initTable == true) && (dtProdAttribute != null))
+            dtProdAttribute = (dtProdAttribute)Tables["ProdAttr_Mas"]; if ((initTable == true) && (dtProdAttribute != null))
             {
                 dtProdAttribute.InitVars(); dtProdAttribute.InitExpressions();
             }

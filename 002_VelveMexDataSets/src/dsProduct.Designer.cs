@@ -38,7 +38,7 @@ namespace VelveMex.DataSets
                 dtProduct.InitVars(); dtProduct.InitExpressions();
             }
 
-            dtLot = (dtLot)Tables["Lot"]; if ((initTable == true) && (dtLot != null))
+            dtLot = (dtLot)Tables["ProdLot_Dtl"]; if ((initTable == true) && (dtLot != null))
             {
                 dtLot.InitVars(); dtLot.InitExpressions();
             }

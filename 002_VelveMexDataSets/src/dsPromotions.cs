@@ -63,8 +63,8 @@ namespace VelveMex.DataSets
                 }
             }
             // The property setter replaces only this field; a later InitVars resets it to the
-            // table stored as "InvProdAttrLnk".
-            this.dtInvProdAttrLnk = ((dtInvProdAttrLnk)(this.Tables["InvProdAttrLnk"]));
+            // table stored as "InvProdAttr_Lnk".
+            this.dtInvProdAttrLnk = ((dtInvProdAttrLnk)(this.Tables["InvProdAttr_Lnk"]));
             if (initTable == true)
             {
                 if ((this.dtInvProdAttrLnk != null))

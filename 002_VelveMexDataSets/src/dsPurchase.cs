@@ -298,7 +298,7 @@ namespace VelveMex.DataSets
                     this.dtAdvanceAdj.InitExpressions();
                 }
             }
-            this.dtBillingHeadDtl = ((dtBillingHeadDtl)(this.Tables["BillingHeadDtl"]));
+            this.dtBillingHeadDtl = ((dtBillingHeadDtl)(this.Tables["BillingHead_Dtl"]));
             if (initTable == true)
             {
                 if ((this.dtBillingHeadDtl != null))
@@ -354,7 +354,7 @@ namespace VelveMex.DataSets
                     this.dtPriceList.InitExpressions();
                 }
             }
-            this.dtVoucherTrn = ((dtVoucherTrn)(this.Tables["VoucherTrn"]));
+            this.dtVoucherTrn = ((dtVoucherTrn)(this.Tables["Voucher_Trn"]));
             if (initTable == true)
             {
                 if ((this.dtVoucherTrn != null))
@@ -363,7 +363,7 @@ namespace VelveMex.DataSets
                     this.dtVoucherTrn.InitExpressions();
                 }
             }
-            this.dtVoucherDtl = ((dtVoucherDtl)(this.Tables["VoucherDtl"]));
+            this.dtVoucherDtl = ((dtVoucherDtl)(this.Tables["Voucher_Dtl"]));
             if (initTable == true)
             {
                 if ((this.dtVoucherDtl != null))
@@ -381,7 +381,7 @@ namespace VelveMex.DataSets
                     this.dtPaymentDtl.InitExpressions();
                 }
             }
-            this.dtPromotions = ((dtPromotions)(this.Tables["Promotions"]));
+            this.dtPromotions = ((dtPromotions)(this.Tables["Promotion_Mas"]));
             if (initTable == true)
             {
                 if ((this.dtPromotions != null))
@@ -390,7 +390,7 @@ namespace VelveMex.DataSets
                     this.dtPromotions.InitExpressions();
                 }
             }
-            // Lookups such as "ITC_Dtl", "CostCenterDtl_Dtl" and "SaleHead" rely on the default
+            // Lookups such as "ITC_Dtl", "CostCenter_Dtl" and "SaleHead" rely on the default
             // name of each table type.
             this.dtITC = ((dtITC)(this.Tables["ITC_Dtl"]));
             if (initTable == true)
@@ -401,7 +401,7 @@ namespace VelveMex.DataSets
                     this.dtITC.InitExpressions();
                 }
             }
-            this.dtCostCenterDtl = ((dtCostCenterDtl)(this.Tables["CostCenterDtl_Dtl"]));
+            this.dtCostCenterDtl = ((dtCostCenterDtl)(this.Tables["CostCenter_Dtl"]));
             if (initTable == true)
             {
                 if ((this.dtCostCenterDtl != null))
@@ -428,7 +428,7 @@ namespace VelveMex.DataSets
                     this.dtEWayDetail.InitExpressions();
                 }
             }
-            this.dtInvProdAttrLnk = ((dtInvProdAttrLnk)(this.Tables["InvProdAttrLnk"]));
+            this.dtInvProdAttrLnk = ((dtInvProdAttrLnk)(this.Tables["InvProdAttr_Lnk"]));
             if (initTable == true)
             {
                 if ((this.dtInvProdAttrLnk != null))

@@ -57,7 +57,7 @@ namespace VelveMex.DataSets
                     this.dtPaymentDtl.InitExpressions();
                 }
             }
-            this.dtVoucherTrn = ((dtVoucherTrn)(this.Tables["VoucherTrn"]));
+            this.dtVoucherTrn = ((dtVoucherTrn)(this.Tables["Voucher_Trn"]));
             if((initTable == true))
             {
                 if((this.dtVoucherTrn != null))
@@ -66,7 +66,7 @@ namespace VelveMex.DataSets
                     this.dtVoucherTrn.InitExpressions();
                 }
             }
-            this.dtVoucherDtl = ((dtVoucherDtl)(this.Tables["VoucherDtl"]));
+            this.dtVoucherDtl = ((dtVoucherDtl)(this.Tables["Voucher_Dtl"]));
             if((initTable == true))
             {
                 if((this.dtVoucherDtl != null))

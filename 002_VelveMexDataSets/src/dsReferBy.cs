@@ -88,9 +88,9 @@ namespace VelveMex.DataSets
                     this.dtTargetDtl.InitExpressions();
                 }
             }
-            // The filter table is looked up as "ProdCatgFilter", so dtFilter must take that name
+            // The filter table is looked up as "Filter", so dtFilter must take that name
             // by default or ProdCatgFilter returns null.
-            this.dtFilter = ((dtFilter)(this.Tables["ProdCatgFilter"]));
+            this.dtFilter = ((dtFilter)(this.Tables["Filter"]));
             if (initTable == true)
             {
                 if ((this.dtFilter != null))

@@ -63,7 +63,7 @@ namespace VelveMex.DataSets
 
             // Looked up under the exact name used here; renaming the table without changing this
             // string leaves RoleRightDtl null.
-            this.dtRoleRightDtl = ((dtRoleRightDtl)(this.Tables["Deaitl"]));
+            this.dtRoleRightDtl = ((dtRoleRightDtl)(this.Tables["Detail"]));
             if ((initTable == true))
             {
                 if ((this.dtRoleRightDtl != null))

@@ -27,9 +27,9 @@ namespace VelveMex.DataSets
         internal override void InitVars(Boolean initTable)
         {
             base.InitVars(initTable);
-            // Looked up as "SalaryHead"; a different table name leaves the field null and skips
+            // Looked up as "Table"; a different table name leaves the field null and skips
             // setup.
-            this.dtSalaryHead = ((dtSalaryHead)(this.Tables["SalaryHead"]));
+            this.dtSalaryHead = ((dtSalaryHead)(this.Tables["Table"]));
             if ((initTable == true))
             {
                 if ((this.dtSalaryHead != null))

@@ -147,7 +147,7 @@ namespace VelveMex.DataSets
                     this.dtUserLoc.InitExpressions();
                 }
             }
-            this.dtCustLoc = (VelveMex.DataSets.dtCustomerLOCDtl)(this.Tables["CustLoc"]);
+            this.dtCustLoc = (VelveMex.DataSets.dtCustomerLOCDtl)(this.Tables["CustomerLoc_Lnk"]);
             if ((initTable == true))
             {
                 if ((this.dtCustLoc != null))
@@ -156,7 +156,7 @@ namespace VelveMex.DataSets
                     this.dtCustLoc.InitExpressions();
                 }
             }
-            this.dtVendorLoc = (VelveMex.DataSets.dtVendorLocDtl)(this.Tables["VendorLoc"]);
+            this.dtVendorLoc = (VelveMex.DataSets.dtVendorLocDtl)(this.Tables["VendorLoc_Lnk"]);
             if ((initTable == true))
             {
                 if ((this.dtVendorLoc != null))
