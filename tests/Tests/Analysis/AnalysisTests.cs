@@ -100,6 +100,41 @@ namespace Tests.Analysis
             Assert.Equal(new object[] { true, true, false }, new[] { party["HDRDATA"], party["COLHEADING"], party["FOOTDATA"] });
         }
 
+        [Fact]
+        public void CancellingTheFolderDialog_ExportsAndListsNothing()
+        {
+            string data = HostRun.NewDataFolder(true);
+            string folder = Directory.CreateDirectory(Path.Combine(data, "out")).FullName;
+            int listed = -1;
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder; // an export also writes a copy of each file here
+            HostRun.FolderAnswer = DialogResult.Cancel;
+            try
+            {
+                HostRun.Run(f =>
+                {
+                    HostRun.Field<CheckedListBox>(f, "checkedListBox1").SetItemChecked(0, true);
+                    HostRun.Field<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = folder;
+                    HostRun.Click(f, "btnExport");
+                    f.Close();
+                }, "ExportFormat", data, "ExportFormat", "true");
+                HostRun.Run(f =>
+                {
+                    HostRun.Field<FolderBrowserDialog>(f, "folderBrowserDialog1").SelectedPath = data;
+                    HostRun.Click(f, "btnBrowse");
+                    listed = HostRun.Field<CheckedListBox>(f, "checkedListBox1").Items.Count;
+                    f.Close();
+                }, "ImportFormat", data, "ImportFormat", "true");
+            }
+            finally
+            {
+                HostRun.FolderAnswer = DialogResult.OK;
+                Environment.CurrentDirectory = cwd;
+            }
+            Assert.Empty(Directory.GetFiles(folder));
+            Assert.Equal(0, listed);
+        }
+
         internal static void Export(string data, string method, string folder, int items)
         {
             HostRun.Run(f =>

@@ -13,11 +13,14 @@ namespace Tests.Analysis
     /// <summary>
     /// Runs the example host (AnalysisHost.Program.Main, as its user starts it) and hands each form of
     /// the Analysis part to a driver once, on the first idle after it shows. The folder browser, which
-    /// can't be clicked here, is answered OK on the SelectedPath that the driver set beforehand; other
-    /// forms are closed. Message boxes are closed by ProgramRunner, which returns their texts.
+    /// can't be clicked here, is answered with FolderAnswer on the SelectedPath that the driver set
+    /// beforehand; other forms are closed. Message boxes are closed by ProgramRunner, which returns their texts.
     /// </summary>
     internal static class HostRun
     {
+        /// <summary>How the folder browser is answered: OK, or Cancel as a user who closes it.</summary>
+        public static DialogResult FolderAnswer = DialogResult.OK;
+
         public static List<string> Run(Action<Form> driver, params string[] args)
         {
             Assembly analysis = typeof(global::Analysis.ShowReport).Assembly;
@@ -31,7 +34,7 @@ namespace Tests.Analysis
                         if (!f.Visible || f.GetType().Name == "MessageBoxForm")
                             continue;
                         if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
-                            f.DialogResult = DialogResult.OK;
+                            f.DialogResult = FolderAnswer;
                         else if (f.GetType().Assembly != analysis)
                             f.Close();
                         else if (seen.Add(f))

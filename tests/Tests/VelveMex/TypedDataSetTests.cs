@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using VelveMex.DataSets;
 using Xunit;
 
@@ -90,6 +92,73 @@ namespace Tests.VelveMex
             Assert.InRange(cheque.ChequeReceiveDate, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
             cheque.Cancelled = true;
             Assert.True(cheque.Cancelled);
+        }
+
+        [Fact]
+        public void Clone_BindsEveryTypedTableAndColumnToTheCopy()
+        {
+            DataSet[] sets = { new dsPurchase(), new dsProductMaster(), new dsProduct(), new dsCustVend(), new dsEmployeeMas(),
+                new dsDynamicFrm(), new dsDynamicFrmExport(), new dsAccomType(), new dsCustAttribute(), new dsInvoiceList(),
+                new dsParty(), new dsProdAttribute(), new dsPromotions(), new dsReferBy(), new dsRole(), new dsSalaryHead(),
+                new dsStockLocation(), new dsMonthlySalary() };
+            foreach (DataSet set in sets)
+            {
+                DataSet copy = set.Clone();
+                foreach (PropertyInfo p in set.GetType().GetProperties().Where(p => p.GetValue(set) is DataTable own && set.Tables[own.TableName] == own))
+                {
+                    DataTable table = (DataTable)p.GetValue(copy);
+                    Assert.True(table != null && copy.Tables[table.TableName] == table, set.GetType().Name + "." + p.Name);
+                }
+            }
+            DataTable[] tables = { new dtDeclareMas(), new dtBillingHeadMas(), new dtDayBookTrn(), new dtDetail(), new dtTransactionSeries(),
+                new dtUserRight(), new dtBillingHeadDtl(), new dtDailyNotesDtl(), new dtServiceDetail() };
+            foreach (DataTable table in tables)
+            {
+                DataTable copy = table.Clone();
+                foreach (FieldInfo f in table.GetType().GetFields().Where(f => f.FieldType == typeof(BrironexDataColumn) && f.GetValue(table) != null))
+                    Assert.True(((DataColumn)f.GetValue(copy)).Table == copy, table.GetType().Name + "." + f.Name);
+            }
+        }
+
+        [Fact]
+        public void Find_TakesTheValuesOfAKeyOfSeveralColumnsAsAnObjectArray()
+        {
+            DataTable[] tables = { new dtAdmissionTrn(), new dtCostCenterLocLnk(), new dtProductAttr(), new dtDeclareDtl(), new dtAccomChargeDtl(),
+                new dtAccountLocDtl(), new dtCustomerLOCDtl(), new dtDetail(), new dtSalStructureDtl(), new dtSalaryHeadTrn(),
+                new dtVirtualItem(), new dtEmpAdvanceDtl(), new dtTransaction(), new dtUserLoc() };
+            foreach (DataTable table in tables)
+            {
+                DataRow row = table.NewRow();
+                object[] key = table.PrimaryKey.Select((c, i) => Convert.ChangeType(i + 7, c.DataType)).ToArray();
+                for (int i = 0; i < key.Length; i++) row[table.PrimaryKey[i]] = key[i];
+                table.Rows.Add(row);
+                Assert.True(key.Length > 1, table.GetType().Name);
+                Assert.Same(row, table.GetType().GetMethod("Find", new[] { typeof(object) }).Invoke(table, new object[] { key }));
+            }
+        }
+
+        [Fact]
+        public void Getters_ReadBackWhatTheirSettersStored()
+        {
+            drReferTrn refer = (drReferTrn)new dtReferTrn().NewRow();
+            refer.RateHikeBy = 2.5m; refer.Commission = 1.25m; refer.CashDisc = 0.75m;
+            Assert.Equal(new[] { 2.5m, 1.25m, 0.75m }, new[] { refer.RateHikeBy, refer.Commission, refer.CashDisc });
+            drTaxMaster tax = (drTaxMaster)new dtTaxMaster().NewRow();
+            tax.ICRate = 1.5m; tax.ICDRate = 2.5m; tax.AdSCRate = 3.5m; tax.TaxDRate = 4.5m;
+            Assert.Equal(new[] { 1.5m, 2.5m, 3.5m, 4.5m }, new[] { tax.ICRate, tax.ICDRate, tax.AdSCRate, tax.TaxDRate });
+            drAdvanceAdjList adjustment = (drAdvanceAdjList)new dtAdvanceAdjList().NewRow();
+            adjustment.IsPDCApplied = true;
+            Assert.True(adjustment.IsPDCApplied);
+            drCustVend party = (drCustVend)new dtCustVend().NewRow();
+            party.PaymentMode = 'C'; party.FKAccGrpID = 12;
+            Assert.Equal('C', party.PaymentMode);
+            Assert.Equal(12L, party.FKAccGrpID);
+            drTransaction entry = (drTransaction)new dtTransaction().NewRow();
+            entry.NoOfCases = "3";
+            Assert.Equal("3", entry.NoOfCases);
+            Assert.Equal(entry.EntryDate.Date, entry.LRDate.Date);
+            drEmpUserMas user = (drEmpUserMas)new dtEmpUserMas().NewRow();
+            Assert.False(user.MobileVerified || user.MailVerified);
         }
 
         [Fact]
