@@ -197,19 +197,19 @@ namespace MISView
 
         /// <summary>
         /// Builds month/day/two-digit-year text with no zero padding, e.g. 5 March 2024 gives
-        /// "3/5/24"; the variable names do not match the parts they hold.
+        /// "3/5/24".
         /// </summary>
         private string BRIRONEXDate(DateTimePicker mDate)
         {
-            string mFromDate,busiDays,busiDayMonth,busiDayYear;
+            string mFromDate,busiMonth,busiDay,busiYear;
 
-            busiDays = mDate.Value.Month.ToString();
-            busiDayMonth = mDate.Value.Day.ToString();
+            busiMonth = mDate.Value.Month.ToString();
+            busiDay = mDate.Value.Day.ToString();
             // Only the last two digits of the year are kept, so the century comes from how the
             // provider reads a two-digit year.
-            busiDayYear = mDate.Value.Year.ToString().Substring(2,2);
+            busiYear = mDate.Value.Year.ToString().Substring(2,2);
 
-            mFromDate = busiDays + "/"  + busiDayMonth + "/"  + busiDayYear;
+            mFromDate = busiMonth + "/"  + busiDay + "/"  + busiYear;
             return mFromDate;
         }
 
