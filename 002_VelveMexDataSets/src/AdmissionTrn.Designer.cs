@@ -116,8 +116,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drAdmissionTrn Find(object Key)
         {
-            object[] keys = Key as object[];
-            return (drAdmissionTrn)(keys != null ? Rows.Find(keys) : Rows.Find(Key));
+            return (drAdmissionTrn)FindByKey(Key);
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -65,8 +65,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drCostCenterLocLnk Find(object Key)
         {
-            object[] keys = Key as object[];
-            return (drCostCenterLocLnk)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
+            return (drCostCenterLocLnk)FindByKey(Key);
         }
 
         /// <summary>

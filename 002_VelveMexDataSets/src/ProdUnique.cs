@@ -51,8 +51,7 @@ namespace VelveMex.DataSets
 			// Rows.Find matches against the primary key set in the constructor, and here that key
 			// has two columns, so both parts are passed as an object array. Find returns null when
 			// no row matches.
-			object[] Keys = Key as object[];
-			return ((drProductAttr)(Keys != null ? base.Rows.Find (Keys) : base.Rows.Find (Key)));
+			return ((drProductAttr)(FindByKey (Key)));
 		} 
         [DebuggerNonUserCode()]
 		internal dtProductAttr(DataTable table) 

@@ -92,8 +92,7 @@ namespace VelveMex.DataSets
         {
             // The key must hold both ids in primary key order, type id then product id; a single
             // value does not match a two-column key.
-            object[] keys = Key as object[];
-            return ((drAccomChargeDtl)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key)));
+            return ((drAccomChargeDtl)(FindByKey(Key)));
         }
         
         /// <summary>

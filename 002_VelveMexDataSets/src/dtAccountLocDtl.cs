@@ -89,8 +89,7 @@ namespace VelveMex.DataSets
 		[System.Diagnostics.DebuggerNonUserCode]
 		public drAccountLocDtl Find(Object Key)
 		{
-			object[] Keys = Key as object[];
-			return (drAccountLocDtl)(Keys != null ? this.Rows.Find(Keys) : this.Rows.Find(Key));
+			return (drAccountLocDtl)FindByKey(Key);
 		}
 		
 		[System.Diagnostics.DebuggerNonUserCode]

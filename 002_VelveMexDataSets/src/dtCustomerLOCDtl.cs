@@ -68,7 +68,7 @@ namespace VelveMex.DataSets
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public drCustomerLOCDtl Find(object Key)
         {
-            return ((drCustomerLOCDtl)(Key is object[] ? Rows.Find((object[])Key) : Rows.Find(Key)));
+            return ((drCustomerLOCDtl)(FindByKey(Key)));
         }
 
         /// <summary>

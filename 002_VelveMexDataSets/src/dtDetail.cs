@@ -1437,7 +1437,7 @@ namespace VelveMex.DataSets {
 		{
             // Returns null when no row has the key. The table's key has three columns, so the
             // lookup must supply values for FKSeriesID, ID and SrNo in that order.
-            return (drDetail)(Key is object[] ? this.Rows.Find((object[])Key) : this.Rows.Find(Key));
+            return (drDetail)FindByKey(Key);
         }
 
 		/// <summary>

@@ -56,8 +56,7 @@ namespace VelveMex.DataSets {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public drEmpAdvanceDtl Find(object Key) {
-				object[] keys = Key as object[];
-				return ((drEmpAdvanceDtl)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key)));
+				return ((drEmpAdvanceDtl)(FindByKey(Key)));
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

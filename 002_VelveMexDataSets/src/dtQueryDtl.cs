@@ -103,8 +103,7 @@ namespace VelveMex.DataSets
 		/// </summary>
 		public drQueryDtl Find(object Key)
 		{
-			object[] keys = Key as object[];
-			return (drQueryDtl)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
+			return (drQueryDtl)FindByKey(Key);
 		}
 
 

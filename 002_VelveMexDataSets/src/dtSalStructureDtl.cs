@@ -92,12 +92,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode]
         public drSalStructureDtl Find(object Key)
         {
-            object[] keys = Key as object[];
-            if (keys != null)
-            {
-                return (drSalStructureDtl)base.Rows.Find(keys);
-            }
-            return (drSalStructureDtl)base.Rows.Find(Key);
+            return (drSalStructureDtl)FindByKey(Key);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -110,8 +110,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode]
         public drSalaryHeadTrn Find(object Key)
         {
-            object[] keys = Key as object[];
-            return (drSalaryHeadTrn)(keys != null ? base.Rows.Find(keys) : base.Rows.Find(Key));
+            return (drSalaryHeadTrn)FindByKey(Key);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -859,8 +859,7 @@ namespace VelveMex.DataSets
         [System.Diagnostics.DebuggerNonUserCode()]
         public drTransaction Find(object Key)
         {
-            object[] keys = Key as object[];
-            return (drTransaction)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
+            return (drTransaction)FindByKey(Key);
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -68,8 +68,7 @@ namespace VelveMex.DataSets
         {
             // With a two-column key, Key must be an object array holding FKUserID then
             // FKLocationID, in key order. Returns null when the pair is absent.
-            object[] keys = Key as object[];
-            return (drUserLoc)(keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key));
+            return (drUserLoc)FindByKey(Key);
         }
 
         #endregion

@@ -90,8 +90,7 @@ namespace VelveMex.DataSets
         {
 			// With a three-column key, Key must be an object[] of boxed longs, e.g. new object[] {
 			// 0L, 0L, 5L }. Passing a bare value, or ints, fails the key match.
-			object[] Keys = Key as object[];
-			return ((drVirtualItem)(Keys != null ? this.Rows.Find(Keys) : this.Rows.Find(Key)));
+			return ((drVirtualItem)(FindByKey(Key)));
         }
 
         [DebuggerNonUserCode()]

@@ -111,6 +111,17 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
+        /// Rows.Find for the typed Find methods: the values of a key of several columns come as an
+        /// object array, in key order; a one-column key's value comes as itself. Returns null when
+        /// no row matches.
+        /// </summary>
+        protected DataRow FindByKey(object Key)
+        {
+            object[] keys = Key as object[];
+            return keys != null ? this.Rows.Find(keys) : this.Rows.Find(Key);
+        }
+
+        /// <summary>
         /// Values are copied by column name. Source columns absent here are skipped, and columns
         /// found only here keep the defaults NewRow gave them. The new row is appended to Rows.
         /// </summary>
