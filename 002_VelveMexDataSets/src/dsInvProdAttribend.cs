@@ -156,9 +156,9 @@ namespace VelveMex.DataSets {
         {
             this.Rows.Remove(row);
         }
-        public drProdAttribute[] GetSelectedRows(string Expr)
+        public drInvProdAttribute[] GetSelectedRows(string Expr)
         {
-            return (drProdAttribute[])this.Select(Expr);
+            return (drInvProdAttribute[])this.Select(Expr);
         }
     }
     

@@ -230,11 +230,10 @@ namespace VelveMex.DataSets
 		{
 			this.Rows.Remove(row);
 		}
-		public drDynamicFrmTrn[] GetSelectedRows(String Expr)
+		public drChequeBook[] GetSelectedRows(String Expr)
 		{
-			// Select returns DataRow[], and the cast to drDynamicFrmTrn[] succeeds only if the
-			// returned array has that element type.
-			return (drDynamicFrmTrn[])this.Select(Expr);
+			// Select returns an array of the table's row type, drChequeBook.
+			return (drChequeBook[])this.Select(Expr);
 		}
 	}
 }

@@ -93,9 +93,9 @@ namespace VelveMex.DataSets
 		
 
 		[System.Diagnostics.DebuggerNonUserCode]
-		public drKeys Find(object Key)
+		public drGST Find(object Key)
 		{
-            return (drKeys)Rows.Find(Key);
+            return (drGST)Rows.Find(Key);
 		}
 
 		/// <summary>

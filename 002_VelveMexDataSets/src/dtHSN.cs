@@ -108,9 +108,9 @@ namespace VelveMex.DataSets
         }
 
         [DebuggerNonUserCode()]
-        public drKeys Find(object Key)
+        public drHSN Find(object Key)
         {
-            return (drKeys)Rows.Find(Key);
+            return (drHSN)Rows.Find(Key);
         }
 
         [DebuggerNonUserCode()]
