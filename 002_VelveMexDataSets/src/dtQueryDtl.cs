@@ -67,7 +67,7 @@ namespace VelveMex.DataSets
 			// differ only by StepID.
 			FKQueryIDColumn = AddDataColumn("FKQueryID", typeof(long), "FKQueryID/N", 0L);
 
-            SrNoColumn = AddDataColumn("SrNo", typeof(long), "SrNo");
+            SrNoColumn = AddDataColumn("SrNo", typeof(long), "SrNo", 0L);
             StepIDColumn = AddDataColumn("StepID", typeof(long), "StepID");
             QueryStepIDColumn = AddDataColumn("QueryStepID", typeof(long), "QueryStepID/N");
             FKFormIDColumn = AddDataColumn("FKFormID", typeof(long), "FKFormID/N");
@@ -153,10 +153,6 @@ namespace VelveMex.DataSets
 		{
 			drQueryDtl row = (drQueryDtl)NewRow();
 			row.FKQueryID = 0;
-			// This resets the StepID just set by the TableNewRow handler back to 0, so a caller
-			// must set it before adding the row, or rows left at FKQueryID 0 and StepID 0 clash on
-			// the key.
-			row.StepID = 0;
 			return row;
 		}
 
