@@ -28,7 +28,9 @@ namespace VelveMex.DataSets
     public dtProdLoc_Lnk()
     {
       this.TableName = "ProdLoc_Lnk";
-      DataColumn[] keys = new BrironexDataColumn[0];
+      DataColumn[] keys = new BrironexDataColumn[] {
+        FKProdIDColumn, FKLocationIDColumn
+      };
       this.PrimaryKey = keys;
     }
 
@@ -62,7 +64,7 @@ namespace VelveMex.DataSets
     [DebuggerNonUserCode()]
     public drProdLoc_Lnk Find(object Key)
     {
-      return (drProdLoc_Lnk)Rows.Find(Key);
+      return (drProdLoc_Lnk)FindByKey(Key);
     }
 
     [DebuggerNonUserCode()]

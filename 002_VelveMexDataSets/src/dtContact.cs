@@ -9,8 +9,7 @@ namespace VelveMex.DataSets
     public class dtContact : BrironexDataTable
     {
          /// <summary>
-         /// Contact table used to pick customers for greetings. No primary key is assigned anywhere
-         /// in this class.
+         /// Contact table used to pick customers for greetings, one row a party, keyed by FKPartyID.
          /// </summary>
          public BrironexDataColumn FKPartyIDColumn;
          public BrironexDataColumn FlagColumn;
@@ -28,12 +27,13 @@ namespace VelveMex.DataSets
         public BrironexDataColumn EmailColumn;         //Email
 
         /// <summary>
-        /// Only the table name is set here. Unlike the other tables, no primary key is assigned.
+        /// Sets the table name and keys the table by party.
         /// </summary>
         public dtContact()
         {
 
             this.TableName = "Contact_Mas";
+            this.PrimaryKey = new DataColumn[] { FKPartyIDColumn };
 
         }
 

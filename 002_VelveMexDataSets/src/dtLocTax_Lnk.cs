@@ -22,16 +22,14 @@ namespace VelveMex.DataSets
         public BrironexDataColumn DefaultTaxAppliedOnColumn;
 
         /// <summary>
-        /// The primary key is set to an empty array, so the table has no key column and Rows.Find
-        /// has no key to search on.
+        /// The primary key is the location and tax pair that Find searches on.
         /// </summary>
         public dtLocTax_Lnk()
         {
             this.TableName = "TaxLoc_Lnk";
             var _with1 = this;
-            // Because there is no key, duplicate location and tax pairs are not rejected by the
-            // table.
-            DataColumn[] PK_TaxLoc_Lnk = { };
+            // The key is the location and tax pair, so a pair stands once.
+            DataColumn[] PK_TaxLoc_Lnk = { FKLocationIDColumn, FKTaxIDColumn };
             _with1.PrimaryKey = PK_TaxLoc_Lnk;
         }
 
@@ -79,12 +77,12 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
-        /// Rows.Find needs a primary key, and this table's key array is empty.
+        /// Key is an object array of FKLocationID and FKTaxID; null when no row matches.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         public drLocTax_Lnk Find(object Key)
         {
-            return (drLocTax_Lnk)(this.Rows.Find(Key));
+            return (drLocTax_Lnk)(FindByKey(Key));
         }
 
         /// <summary>

@@ -61,6 +61,7 @@ namespace VelveMex.DataSets
 		public dtPaymentCounterDtl()
         {
 			this.TableName = "Transaction";
+			this.PrimaryKey = new DataColumn[] { FKSeriesIDColumn, IDColumn };
 		}
         
 		internal override void InitClass()
@@ -177,8 +178,8 @@ namespace VelveMex.DataSets
 		[DebuggerNonUserCode()]
 		public drPaymentCounter Find(object Key)
         {
-			// Rows.Find needs a primary key on the table, and this table's constructor sets none.
-			return ((drPaymentCounter)(this.Rows.Find(Key)));
+			// The key is FKSeriesID and ID, so Key is an object array of the two values.
+			return ((drPaymentCounter)(FindByKey(Key)));
 		}
         
 		[DebuggerNonUserCode()]

@@ -4,8 +4,7 @@ using System.Data;
 namespace VelveMex.DataSets
 {
     /// <summary>
-    /// Typed table for per-product referrer commission details. It sets no primary key, so Find has
-    /// nothing to search on.
+    /// Typed table for per-product referrer commission details, keyed by referrer and product.
     /// </summary>
     public class dtReferByDtl : BrironexDataTable
     {
@@ -25,12 +24,12 @@ namespace VelveMex.DataSets
         public BrironexDataColumn FKPartyIDColumn;
         public BrironexDataColumn PartyColumn;
         /// <summary>
-        /// Unlike the header tables, no primary key is declared; duplicate product lines for one
-        /// referrer are not rejected by the table.
+        /// The key is the referrer and the product, so a product line stands once for a referrer.
         /// </summary>
         public dtReferByDtl()
         {
             TableName = "Detail";
+            PrimaryKey = new DataColumn[] { FKReferIdColumn, FKProdIDColumn };
         }
 
         internal override void InitClass()
@@ -75,13 +74,12 @@ namespace VelveMex.DataSets
         }
 
         /// <summary>
-        /// With no primary key declared, Rows.Find throws instead of returning null, so rows here
-        /// are found with GetSelectedRows.
+        /// Key is an object array of FKReferId and FKProdID; null when no row matches.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         public drReferByDtl Find(object Key)
         {
-            return (drReferByDtl)Rows.Find(Key);
+            return (drReferByDtl)FindByKey(Key);
         }
         #endregion
 

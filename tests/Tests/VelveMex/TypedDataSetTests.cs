@@ -125,7 +125,8 @@ namespace Tests.VelveMex
         {
             DataTable[] tables = { new dtAdmissionTrn(), new dtCostCenterLocLnk(), new dtProductAttr(), new dtDeclareDtl(), new dtAccomChargeDtl(),
                 new dtAccountLocDtl(), new dtCustomerLOCDtl(), new dtDetail(), new dtSalStructureDtl(), new dtSalaryHeadTrn(),
-                new dtVirtualItem(), new dtEmpAdvanceDtl(), new dtTransaction(), new dtUserLoc() };
+                new dtVirtualItem(), new dtEmpAdvanceDtl(), new dtTransaction(), new dtUserLoc(), new dtPaymentCounterDtl(),
+                new dtReferByDtl(), new dtProdLoc_Lnk(), new dtLocTax_Lnk() };
             foreach (DataTable table in tables)
             {
                 DataRow row = table.NewRow();
@@ -135,6 +136,47 @@ namespace Tests.VelveMex
                 Assert.True(key.Length > 1, table.GetType().Name);
                 Assert.Same(row, table.GetType().GetMethod("Find", new[] { typeof(object) }).Invoke(table, new object[] { key }));
             }
+        }
+
+        [Fact]
+        public void FindAndGetSelectedRows_ReturnTheTablesOwnRows()
+        {
+            dtContact contacts = new dtContact();
+            drContact contact = contacts.GetNewRow();
+            contact.FKPartyID = 4;
+            contacts.AddRow(contact);
+            Assert.Same(contact, contacts.Find(4L));
+            dtGST gst = new dtGST();
+            DataRow rate = gst.NewRow();
+            rate["PKID"] = 5L;
+            gst.Rows.Add(rate);
+            Assert.Same(rate, gst.Find(5L));
+            dtHSN hsn = new dtHSN();
+            DataRow code = hsn.NewRow();
+            code["PKID"] = 6L;
+            hsn.Rows.Add(code);
+            Assert.Same(code, hsn.Find(6L));
+
+            dtChequeBook cheques = new dtChequeBook();
+            drChequeBook cheque = cheques.GetNewRow();
+            cheques.AddRow(cheque);
+            Assert.Same(cheque, cheques.GetSelectedRows("FKSeriesID = 0").Single());
+            dtInvProdAttribute attributes = new dtInvProdAttribute();
+            drInvProdAttribute attribute = attributes.GetNewRow();
+            attributes.AddRow(attribute);
+            Assert.Same(attribute, attributes.GetSelectedRows("PKID = 0").Single());
+        }
+
+        [Fact]
+        public void QuerySteps_FromGetNewRowAreNumberedInTurn()
+        {
+            dtQueryDtl steps = new dtQueryDtl();
+            drQueryDtl first = steps.GetNewRow();
+            steps.AddRow(first);
+            drQueryDtl second = steps.GetNewRow();
+            steps.AddRow(second);
+            Assert.Equal(new long[] { 1, 2 }, new long[] { first.StepID, second.StepID });
+            Assert.Equal(new long[] { 1, 2 }, new long[] { first.SrNo, second.SrNo });
         }
 
         [Fact]
